@@ -1,0 +1,460 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
+
+	public partial class AntPlusFitnessEquipmentPcc {
+		[Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$IpcDefines", DoNotGenerateAcw=true)]
+		public partial class IpcDefines : Java.Lang.Object {
+
+			// The following are fields from: Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc/IpcDefines
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTBASICRESISTANCE")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTBASICRESISTANCE = 20001;
+
+			/// <summary>
+			/// Command codes run 20001 to 20013 and each must stay unique among the commands.
+			/// Declaration order is alphabetical and does not follow numeric order, so check the
+			/// whole block before reusing a number.
+			/// </summary>
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTCALIBRATION")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTCALIBRATION = 20013;
+
+			/// <summary>
+			/// The string in each Register attribute is the Java field name this constant binds to.
+			/// Change the Java name and the C# name together, or the binding no longer matches.
+			/// </summary>
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTCAPABILITIES")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTCAPABILITIES = 20010;
+
+			/// <summary>
+			/// These are C# const fields, so callers compile the number into their own code.
+			/// Changing a value here has no effect on assemblies built earlier until they are
+			/// rebuilt.
+			/// </summary>
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTSETBASICRESISTANCE")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTSETBASICRESISTANCE = 20002;
+
+			/// <summary>
+			/// The set-target-power command sends its value under the key "decimal_targetPower".
+			/// The reply event TARGETPOWER (221) reads the same key string.
+			/// </summary>
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTSETTARGETPOWER")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTSETTARGETPOWER = 20004;
+
+			/// <summary>
+			/// The set-track-resistance command sends grade and rolling resistance coefficient.
+			/// Those two keys are identical to the ones the TRACKRESISTANCE event (223) uses.
+			/// </summary>
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTSETTRACKRESISTANCE")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTSETTRACKRESISTANCE = 20009;
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTSETUSERCONFIGURATION")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTSETUSERCONFIGURATION = 20012;
+
+			/// <summary>
+			/// The two wind commands overlap. Both carry "decimal_draftingFactor" and
+			/// "int_windSpeed". The coefficient form adds a single combined coefficient, while the
+			/// parameters form adds frontal area, drag coefficient and air density in its place.
+			/// </summary>
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTSETWINDRESISTANCECOEFFICIENT")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTSETWINDRESISTANCECOEFFICIENT = 20006;
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTSETWINDRESISTANCEPARAMETERS")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTSETWINDRESISTANCEPARAMETERS = 20007;
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTTARGETPOWER")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTTARGETPOWER = 20003;
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTTRACKRESISTANCE")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTTRACKRESISTANCE = 20008;
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTUSERCONFIGURATION")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTUSERCONFIGURATION = 20011;
+
+			[Register ("MSG_CMD_FITNESSEQUIPMENT_whatREQUESTWINDRESISTANCE")]
+			public const int MSGCMDFITNESSEQUIPMENTWhatREQUESTWINDRESISTANCE = 20005;
+
+			/// <summary>
+			/// Each key string begins with its value type: int_, long_, decimal_, bool_,
+			/// parcelable_ or arrayParcelable_. The camel-case field name follows that prefix.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_BASICRESISTANCE_PARAM_decimalTOTALRESISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTBASICRESISTANCEPARAMDecimalTOTALRESISTANCE = "int_totalResistance";
+
+			/// <summary>
+			/// Bike, climber, elliptical, Nordic skier, rower and raw trainer data all reuse
+			/// "int_instantaneousCadence" and "int_instantaneousPower". To tell which equipment a
+			/// value came from, look at the message code, not the key.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_BIKEDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTBIKEDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_BIKEDATA_PARAM_intINSTANTANEOUSPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTBIKEDATAPARAMIntINSTANTANEOUSPOWER = "int_instantaneousPower";
+
+			/// <summary>
+			/// The four calculated-trainer events (216, 217, 215, 218) all carry their source under
+			/// the same key, "int_dataSource". This does not collide, because each bundle belongs
+			/// to exactly one message code.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERDISTANCE_PARAM_decimalCALCULATEDDISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERDISTANCEPARAMDecimalCALCULATEDDISTANCE = "decimal_calculatedDistance";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERDISTANCE_PARAM_intDATASOURCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERDISTANCEPARAMIntDATASOURCE = "int_dataSource";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERPOWER_PARAM_decimalCALCULATEDPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERPOWERPARAMDecimalCALCULATEDPOWER = "decimal_calculatedPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERPOWER_PARAM_intDATASOURCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERPOWERPARAMIntDATASOURCE = "int_dataSource";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERSPEED_PARAM_decimalCALCULATEDSPEED")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERSPEEDPARAMDecimalCALCULATEDSPEED = "decimal_calculatedSpeed";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERSPEED_PARAM_intDATASOURCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERSPEEDPARAMIntDATASOURCE = "int_dataSource";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERTORQUE_PARAM_decimalCALCULATEDTORQUE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERTORQUEPARAMDecimalCALCULATEDTORQUE = "decimal_calculatedTorque";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CALCULATEDTRAINERTORQUE_PARAM_intDATASOURCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCALCULATEDTRAINERTORQUEPARAMIntDATASOURCE = "int_dataSource";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CLIMBERDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTCLIMBERDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CLIMBERDATA_PARAM_intINSTANTANEOUSPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTCLIMBERDATAPARAMIntINSTANTANEOUSPOWER = "int_instantaneousPower";
+
+			/// <summary>
+			/// Climbers count stride cycles under their own key. Elliptical and Nordic skier data
+			/// share "long_cumulativeStrides", and rowers use "long_cumulativeStrokes".
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_CLIMBERDATA_PARAM_longCUMULATIVESTRIDECYCLES")]
+			public const string MSGEVENTFITNESSEQUIPMENTCLIMBERDATAPARAMLongCUMULATIVESTRIDECYCLES = "long_cumulativeStrideCycles";
+
+			/// <summary>
+			/// Elliptical and treadmill data use the same positive vertical distance key. Only the
+			/// treadmill data also carries the negative one.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ELLIPTICALDATA_PARAM_decimalCUMULATIVEPOSVERTDISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTELLIPTICALDATAPARAMDecimalCUMULATIVEPOSVERTDISTANCE = "decimal_cumulativePosVertDistance";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ELLIPTICALDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTELLIPTICALDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ELLIPTICALDATA_PARAM_intINSTANTANEOUSPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTELLIPTICALDATAPARAMIntINSTANTANEOUSPOWER = "int_instantaneousPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ELLIPTICALDATA_PARAM_longCUMULATIVESTRIDES")]
+			public const string MSGEVENTFITNESSEQUIPMENTELLIPTICALDATAPARAMLongCUMULATIVESTRIDES = "long_cumulativeStrides";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_FITNESSEQUIPMENTSTATE_PARAM_intEQUIPMENTTYPECODE")]
+			public const string MSGEVENTFITNESSEQUIPMENTFITNESSEQUIPMENTSTATEPARAMIntEQUIPMENTTYPECODE = "int_equipmentTypeCode";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_FITNESSEQUIPMENTSTATE_PARAM_intSTATECODE")]
+			public const string MSGEVENTFITNESSEQUIPMENTFITNESSEQUIPMENTSTATEPARAMIntSTATECODE = "int_stateCode";
+
+			/// <summary>
+			/// This flag travels alongside "decimal_instantaneousSpeed" in the same general data
+			/// message (203).
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALFITNESSEQUIPMENTDATA_PARAM_boolVIRTUALINSTANTANEOUSSPEED")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALFITNESSEQUIPMENTDATAPARAMBoolVIRTUALINSTANTANEOUSSPEED = "bool_virtualInstantaneousSpeed";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALFITNESSEQUIPMENTDATA_PARAM_decimalELAPSEDTIME")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALFITNESSEQUIPMENTDATAPARAMDecimalELAPSEDTIME = "decimal_elapsedTime";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALFITNESSEQUIPMENTDATA_PARAM_decimalINSTANTANEOUSSPEED")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALFITNESSEQUIPMENTDATAPARAMDecimalINSTANTANEOUSSPEED = "decimal_instantaneousSpeed";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALFITNESSEQUIPMENTDATA_PARAM_intHEARTRATEDATASOURCECODE")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALFITNESSEQUIPMENTDATAPARAMIntHEARTRATEDATASOURCECODE = "int_heartRateDataSourceCode";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALFITNESSEQUIPMENTDATA_PARAM_intINSTANTANEOUSHEARTRATE")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALFITNESSEQUIPMENTDATAPARAMIntINSTANTANEOUSHEARTRATE = "int_instantaneousHeartRate";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALFITNESSEQUIPMENTDATA_PARAM_longCUMULATIVEDISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALFITNESSEQUIPMENTDATAPARAMLongCUMULATIVEDISTANCE = "long_cumulativeDistance";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALMETABOLICDATA_PARAM_decimalINSTANTANEOUSCALORICBURN")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALMETABOLICDATAPARAMDecimalINSTANTANEOUSCALORICBURN = "decimal_instantaneousCaloricBurn";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALMETABOLICDATA_PARAM_decimalINSTANTANEOUSMETABOLICEQUIVALENTS")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALMETABOLICDATAPARAMDecimalINSTANTANEOUSMETABOLICEQUIVALENTS = "decimal_instantaneousMetabolicEquivalents";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALMETABOLICDATA_PARAM_longCUMULATIVECALORIES")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALMETABOLICDATAPARAMLongCUMULATIVECALORIES = "long_cumulativeCalories";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALSETTINGS_PARAM_decimalCYCLELENGTH")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALSETTINGSPARAMDecimalCYCLELENGTH = "decimal_cycleLength";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALSETTINGS_PARAM_decimalINCLINEPERCENTAGE")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALSETTINGSPARAMDecimalINCLINEPERCENTAGE = "decimal_inclinePercentage";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_GENERALSETTINGS_PARAM_intRESISTANCELEVEL")]
+			public const string MSGEVENTFITNESSEQUIPMENTGENERALSETTINGSPARAMIntRESISTANCELEVEL = "int_resistanceLevel";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_LAPOCCURED_PARAM_intLAPCOUNT")]
+			public const string MSGEVENTFITNESSEQUIPMENTLAPOCCUREDPARAMIntLAPCOUNT = "int_lapCount";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_NORDICSKIERDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTNORDICSKIERDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_NORDICSKIERDATA_PARAM_intINSTANTANEOUSPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTNORDICSKIERDATAPARAMIntINSTANTANEOUSPOWER = "int_instantaneousPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_NORDICSKIERDATA_PARAM_longCUMULATIVESTRIDES")]
+			public const string MSGEVENTFITNESSEQUIPMENTNORDICSKIERDATAPARAMLongCUMULATIVESTRIDES = "long_cumulativeStrides";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERDATA_PARAM_intINSTANTANEOUSPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERDATAPARAMIntINSTANTANEOUSPOWER = "int_instantaneousPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERDATA_PARAM_longACCUMULATEDPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERDATAPARAMLongACCUMULATEDPOWER = "long_accumulatedPower";
+
+			/// <summary>
+			/// Raw trainer data and raw trainer torque data share "long_updateEventCount". The
+			/// count is only comparable between readings of the same message code.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERDATA_PARAM_longUPDATEEVENTCOUNT")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERDATAPARAMLongUPDATEEVENTCOUNT = "long_updateEventCount";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERTORQUEDATA_PARAM_decimalACCUMULATEDTORQUE")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERTORQUEDATAPARAMDecimalACCUMULATEDTORQUE = "decimal_accumulatedTorque";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERTORQUEDATA_PARAM_decimalACCUMULATEDWHEELPERIOD")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERTORQUEDATAPARAMDecimalACCUMULATEDWHEELPERIOD = "decimal_accumulatedWheelPeriod";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERTORQUEDATA_PARAM_longACCUMULATEDWHEELTICKS")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERTORQUEDATAPARAMLongACCUMULATEDWHEELTICKS = "long_accumulatedWheelTicks";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_RAWTRAINERTORQUEDATA_PARAM_longUPDATEEVENTCOUNT")]
+			public const string MSGEVENTFITNESSEQUIPMENTRAWTRAINERTORQUEDATAPARAMLongUPDATEEVENTCOUNT = "long_updateEventCount";
+
+			/// <summary>
+			/// Both calibration kinds are bool keys inside one request, so a single calibration
+			/// request can carry either or both.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTCALIBRATION_PARAM_boolSPINDOWNCALIBRATION")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTCALIBRATIONPARAMBoolSPINDOWNCALIBRATION = "bool_spinDownCalibration";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTCALIBRATION_PARAM_boolZEROOFFSETCALIBRATION")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTCALIBRATIONPARAMBoolZEROOFFSETCALIBRATION = "bool_zeroOffsetCalibration";
+
+			/// <summary>
+			/// The outcome of a command arrives as this status inside the REQUESTFINISHED event
+			/// (228), not as a return value from the command itself.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTFINISHED_PARAM_intREQUESTSTATUS")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTFINISHEDPARAMIntREQUESTSTATUS = "int_requestStatus";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETBASICRESISTANCE_PARAM_decimalTOTALRESISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETBASICRESISTANCEPARAMDecimalTOTALRESISTANCE = "decimal_totalResistance";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETTARGETPOWER_PARAM_decimalTARGETPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETTARGETPOWERPARAMDecimalTARGETPOWER = "decimal_targetPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETTRACKRESISTANCE_PARAM_decimalGRADE")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETTRACKRESISTANCEPARAMDecimalGRADE = "decimal_grade";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETTRACKRESISTANCE_PARAM_decimalROLLINGRESISTANCECOEFFICIENT")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETTRACKRESISTANCEPARAMDecimalROLLINGRESISTANCECOEFFICIENT = "decimal_rollingResistanceCoefficient";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCECOEFFICIENT_PARAM_decimalDRAFTINGFACTOR")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCECOEFFICIENTPARAMDecimalDRAFTINGFACTOR = "decimal_draftingFactor";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCECOEFFICIENT_PARAM_decimalWINDRESISTANCECOEFFICIENT")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCECOEFFICIENTPARAMDecimalWINDRESISTANCECOEFFICIENT = "decimal_windResistanceCoefficient";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCECOEFFICIENT_PARAM_intWINDSPEED")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCECOEFFICIENTPARAMIntWINDSPEED = "int_windSpeed";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCEPARAMETERS_PARAM_decimalAIRDENSITY")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCEPARAMETERSPARAMDecimalAIRDENSITY = "decimal_airDensity";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCEPARAMETERS_PARAM_decimalDRAFTINGFACTOR")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCEPARAMETERSPARAMDecimalDRAFTINGFACTOR = "decimal_draftingFactor";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCEPARAMETERS_PARAM_decimalDRAGCOEFFICIENT")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCEPARAMETERSPARAMDecimalDRAGCOEFFICIENT = "decimal_dragCoefficient";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCEPARAMETERS_PARAM_decimalFRONTALSURFACEAREA")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCEPARAMETERSPARAMDecimalFRONTALSURFACEAREA = "decimal_frontalSurfaceArea";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_REQUESTSETWINDRESISTANCEPARAMETERS_PARAM_intWINDSPEED")]
+			public const string MSGEVENTFITNESSEQUIPMENTREQUESTSETWINDRESISTANCEPARAMETERSPARAMIntWINDSPEED = "int_windSpeed";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ROWERDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTROWERDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ROWERDATA_PARAM_intINSTANTANEOUSPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTROWERDATAPARAMIntINSTANTANEOUSPOWER = "int_instantaneousPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_ROWERDATA_PARAM_longCUMULATIVESTROKES")]
+			public const string MSGEVENTFITNESSEQUIPMENTROWERDATAPARAMLongCUMULATIVESTROKES = "long_cumulativeStrokes";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TARGETPOWER_PARAM_decimalTARGETPOWER")]
+			public const string MSGEVENTFITNESSEQUIPMENTTARGETPOWERPARAMDecimalTARGETPOWER = "decimal_targetPower";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TRACKRESISTANCE_PARAM_decimalGRADE")]
+			public const string MSGEVENTFITNESSEQUIPMENTTRACKRESISTANCEPARAMDecimalGRADE = "decimal_grade";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TRACKRESISTANCE_PARAM_decimalROLLINGRESISTANCECOEFFICIENT")]
+			public const string MSGEVENTFITNESSEQUIPMENTTRACKRESISTANCEPARAMDecimalROLLINGRESISTANCECOEFFICIENT = "decimal_rollingResistanceCoefficient";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TRAINERSTATUSFLAGS_PARAM_longTRAINERSTATUSFLAGS")]
+			public const string MSGEVENTFITNESSEQUIPMENTTRAINERSTATUSFLAGSPARAMLongTRAINERSTATUSFLAGS = "long_trainerStatusFlags";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TREADMILLDATA_PARAM_decimalCUMULATIVENEGVERTDISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTTREADMILLDATAPARAMDecimalCUMULATIVENEGVERTDISTANCE = "decimal_cumulativeNegVertDistance";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TREADMILLDATA_PARAM_decimalCUMULATIVEPOSVERTDISTANCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTTREADMILLDATAPARAMDecimalCUMULATIVEPOSVERTDISTANCE = "decimal_cumulativePosVertDistance";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_TREADMILLDATA_PARAM_intINSTANTANEOUSCADENCE")]
+			public const string MSGEVENTFITNESSEQUIPMENTTREADMILLDATAPARAMIntINSTANTANEOUSCADENCE = "int_instantaneousCadence";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_WINDRESISTANCE_PARAM_decimalDRAFTINGFACTOR")]
+			public const string MSGEVENTFITNESSEQUIPMENTWINDRESISTANCEPARAMDecimalDRAFTINGFACTOR = "decimal_draftingFactor";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_WINDRESISTANCE_PARAM_decimalWINDRESISTANCECOEFFICIENT")]
+			public const string MSGEVENTFITNESSEQUIPMENTWINDRESISTANCEPARAMDecimalWINDRESISTANCECOEFFICIENT = "decimal_windResistanceCoefficient";
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_WINDRESISTANCE_PARAM_intWINDSPEED")]
+			public const string MSGEVENTFITNESSEQUIPMENTWINDRESISTANCEPARAMIntWINDSPEED = "int_windSpeed";
+
+			/// <summary>
+			/// Event codes run 201 to 228, a range far from the 2000x command codes, so a handler
+			/// can tell events from commands by number alone.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatBASICRESISTANCE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatBASICRESISTANCE = 220;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatBIKEDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatBIKEDATA = 208;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCALCULATEDTRAINERDISTANCE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCALCULATEDTRAINERDISTANCE = 216;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCALCULATEDTRAINERPOWER")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCALCULATEDTRAINERPOWER = 217;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCALCULATEDTRAINERSPEED")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCALCULATEDTRAINERSPEED = 215;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCALCULATEDTRAINERTORQUE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCALCULATEDTRAINERTORQUE = 218;
+
+			/// <summary>
+			/// Calibration has two events: progress (227) and the final response (226). Progress
+			/// has the higher code, so do not rely on numeric order to reflect the sequence in
+			/// which they arrive.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCALIBRATIONINPROGRESS")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCALIBRATIONINPROGRESS = 227;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCALIBRATIONRESPONSE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCALIBRATIONRESPONSE = 226;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCAPABILITIES")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCAPABILITIES = 224;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCLIMBERDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCLIMBERDATA = 210;
+
+			/// <summary>
+			/// Command status (219) and request finished (228) are separate event codes. Handle
+			/// both when tracking a command.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatCOMMANDSTATUS")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatCOMMANDSTATUS = 219;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatELLIPTICALDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatELLIPTICALDATA = 207;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatFITNESSEQUIPMENTSTATE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatFITNESSEQUIPMENTSTATE = 202;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatGENERALFITNESSEQUIPMENTDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatGENERALFITNESSEQUIPMENTDATA = 203;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatGENERALMETABOLICDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatGENERALMETABOLICDATA = 205;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatGENERALSETTINGS")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatGENERALSETTINGS = 204;
+
+			/// <summary>
+			/// The lap event carries "int_lapCount" as its only parameter.
+			/// </summary>
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatLAPOCCURED")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatLAPOCCURED = 201;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatNORDICSKIERDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatNORDICSKIERDATA = 211;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatRAWTRAINERDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatRAWTRAINERDATA = 212;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatRAWTRAINERTORQUEDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatRAWTRAINERTORQUEDATA = 214;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatREQUESTFINISHED")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatREQUESTFINISHED = 228;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatROWERDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatROWERDATA = 209;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatTARGETPOWER")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatTARGETPOWER = 221;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatTRACKRESISTANCE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatTRACKRESISTANCE = 223;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatTRAINERSTATUS")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatTRAINERSTATUS = 213;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatTREADMILLDATA")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatTREADMILLDATA = 206;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatUSERCONFIGURATION")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatUSERCONFIGURATION = 225;
+
+			[Register ("MSG_EVENT_FITNESSEQUIPMENT_whatWINDRESISTANCE")]
+			public const int MSGEVENTFITNESSEQUIPMENTWhatWINDRESISTANCE = 222;
+
+			/// <summary>
+			/// This mode value (300) is outside both the event and command ranges.
+			/// </summary>
+			[Register ("MSG_REQACC_PARAM_MODE_iFESTARTSESSION")]
+			public const int MSGREQACCPARAMMODEIFESTARTSESSION = 300;
+
+			/// <summary>
+			/// These request parameters are Android Parcelables: an array of FIT file entries and
+			/// one settings object. Their key prefixes reflect that.
+			/// </summary>
+			[Register ("MSG_REQACC_PARAM_arrayParcelableFITFILES")]
+			public const string MSGREQACCPARAMArrayParcelableFITFILES = "arrayParcelable_fitFiles";
+
+			[Register ("MSG_REQACC_PARAM_parcelableSETTINGS")]
+			public const string MSGREQACCPARAMParcelableSETTINGS = "parcelable_settings";
+
+			/// <summary>
+			/// This package name and the service class name below together identify the plugin
+			/// service to bind to. The class name must lie inside this package, so change both
+			/// together.
+			/// </summary>
+			[Register ("PATH_ANTPLUS_FITNESSEQUIPMENTPLUGIN_PKG")]
+			public const string PathAntplusFitnessequipmentpluginPkg = "com.evralix.ant.plugins.antplus";
+
+			[Register ("PATH_ANTPLUS_FITNESSEQUIPMENTPLUGIN_SERVICE")]
+			public const string PathAntplusFitnessequipmentpluginService = "com.evralix.ant.plugins.antplus.fitnessequipment.FitnessEquipmentService";
+		}
+	}
+}

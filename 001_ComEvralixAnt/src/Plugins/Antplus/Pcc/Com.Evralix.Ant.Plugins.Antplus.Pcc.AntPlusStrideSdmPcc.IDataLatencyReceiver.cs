@@ -1,0 +1,125 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
+	public partial class AntPlusStrideSdmPcc {
+
+		[Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusStrideSdmPcc$IDataLatencyReceiver", "", "Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusStrideSdmPcc/IDataLatencyReceiverInvoker")]
+		public partial interface IDataLatencyReceiver : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+
+			/// <summary>
+			/// Parameters are an event time, event flags and the update latency as a BigDecimal.
+			/// </summary>
+			[Register ("onNewDataLatency", "(JLjava/util/EnumSet;Ljava/math/BigDecimal;)V", "GetOnNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_Handler:Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusStrideSdmPcc/IDataLatencyReceiverInvoker, AntBindings")]
+			void OnNewDataLatency (long p0, global::Java.Util.EnumSet p1, global::Java.Math.BigDecimal p2);
+
+		}
+
+		/// <summary>
+		/// Managed wrapper over a Java latency listener.
+		/// </summary>
+		[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusStrideSdmPcc$IDataLatencyReceiver", DoNotGenerateAcw=true)]
+		internal class IDataLatencyReceiverInvoker : global::Java.Lang.Object, AntPlusStrideSdmPcc.IDataLatencyReceiver {
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			/// <summary>
+			/// Global class reference owned by this wrapper.
+			/// </summary>
+			IntPtr class_ref;
+
+			public static new AntPlusStrideSdmPcc.IDataLatencyReceiver GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<AntPlusStrideSdmPcc.IDataLatencyReceiver> (handle, transfer);
+			}
+
+			/// <summary>
+			/// Rejects handles that do not implement the latency listener.
+			/// </summary>
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.evralix.ant.plugins.antplus.pcc.AntPlusStrideSdmPcc.IDataLatencyReceiver"));
+				return handle;
+			}
+
+			/// <summary>
+			/// Deletes the global reference once; a later dispose finds zero and skips it.
+			/// </summary>
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			/// <summary>
+			/// Local class reference promoted to global and then freed.
+			/// </summary>
+			public IDataLatencyReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			static Delegate cb_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_;
+#pragma warning disable 0169
+			static Delegate GetOnNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_Handler ()
+			{
+				if (cb_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_ == null)
+					cb_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJLL_V) n_OnNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_);
+				return cb_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_;
+			}
+
+			/// <summary>
+			/// Arguments are borrowed from the calling frame.
+			/// </summary>
+			static void n_OnNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_ (IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, IntPtr native_p2)
+			{
+				AntPlusStrideSdmPcc.IDataLatencyReceiver __this = global::Java.Lang.Object.GetObject<AntPlusStrideSdmPcc.IDataLatencyReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Util.EnumSet p1 = global::Java.Lang.Object.GetObject<global::Java.Util.EnumSet> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Java.Math.BigDecimal p2 = global::Java.Lang.Object.GetObject<global::Java.Math.BigDecimal> (native_p2, JniHandleOwnership.DoNotTransfer);
+				__this.OnNewDataLatency (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_;
+			public unsafe void OnNewDataLatency (long p0, global::Java.Util.EnumSet p1, global::Java.Math.BigDecimal p2)
+			{
+				// Method ID resolved lazily and cached.
+				if (id_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_ == IntPtr.Zero)
+					id_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_ = JNIEnv.GetMethodID (class_ref, "onNewDataLatency", "(JLjava/util/EnumSet;Ljava/math/BigDecimal;)V");
+				// Slots follow the long, EnumSet, BigDecimal signature order.
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				JNIEnv.CallVoidMethod  (Handle, id_onNewDataLatency_JLjava_util_EnumSet_Ljava_math_BigDecimal_, __args);
+			}
+
+			private static  readonly JniPeerMembers _members = new XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusStrideSdmPcc$IDataLatencyReceiver", typeof (AntPlusStrideSdmPcc.IDataLatencyReceiverInvoker));
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			/// <summary>
+			/// The concrete class is used for dispatch checks.
+			/// </summary>
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+		}
+	}
+}

@@ -1,0 +1,125 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
+	public partial class AntPlusStrideSdmPcc {
+
+		[Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusStrideSdmPcc$IInstantaneousSpeedReceiver", "", "Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusStrideSdmPcc/IInstantaneousSpeedReceiverInvoker")]
+		public partial interface IInstantaneousSpeedReceiver : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+
+			/// <summary>
+			/// Parameters are an event time, event flags and the speed as a BigDecimal.
+			/// </summary>
+			[Register ("onNewInstantaneousSpeed", "(JLjava/util/EnumSet;Ljava/math/BigDecimal;)V", "GetOnNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_Handler:Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusStrideSdmPcc/IInstantaneousSpeedReceiverInvoker, AntBindings")]
+			void OnNewInstantaneousSpeed (long p0, global::Java.Util.EnumSet p1, global::Java.Math.BigDecimal p2);
+
+		}
+
+		/// <summary>
+		/// Managed wrapper over a Java speed listener.
+		/// </summary>
+		[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusStrideSdmPcc$IInstantaneousSpeedReceiver", DoNotGenerateAcw=true)]
+		internal class IInstantaneousSpeedReceiverInvoker : global::Java.Lang.Object, AntPlusStrideSdmPcc.IInstantaneousSpeedReceiver {
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			/// <summary>
+			/// Global class reference owned by this wrapper.
+			/// </summary>
+			IntPtr class_ref;
+
+			public static new AntPlusStrideSdmPcc.IInstantaneousSpeedReceiver GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<AntPlusStrideSdmPcc.IInstantaneousSpeedReceiver> (handle, transfer);
+			}
+
+			/// <summary>
+			/// Rejects handles that do not implement the speed listener.
+			/// </summary>
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.evralix.ant.plugins.antplus.pcc.AntPlusStrideSdmPcc.IInstantaneousSpeedReceiver"));
+				return handle;
+			}
+
+			/// <summary>
+			/// Frees the global reference once.
+			/// </summary>
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			/// <summary>
+			/// Local class reference promoted to global and then freed.
+			/// </summary>
+			public IInstantaneousSpeedReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			static Delegate cb_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_;
+#pragma warning disable 0169
+			static Delegate GetOnNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_Handler ()
+			{
+				if (cb_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_ == null)
+					cb_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJLL_V) n_OnNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_);
+				return cb_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_;
+			}
+
+			/// <summary>
+			/// Arguments are borrowed from the JNI frame.
+			/// </summary>
+			static void n_OnNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_ (IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, IntPtr native_p2)
+			{
+				AntPlusStrideSdmPcc.IInstantaneousSpeedReceiver __this = global::Java.Lang.Object.GetObject<AntPlusStrideSdmPcc.IInstantaneousSpeedReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Util.EnumSet p1 = global::Java.Lang.Object.GetObject<global::Java.Util.EnumSet> (native_p1, JniHandleOwnership.DoNotTransfer);
+				global::Java.Math.BigDecimal p2 = global::Java.Lang.Object.GetObject<global::Java.Math.BigDecimal> (native_p2, JniHandleOwnership.DoNotTransfer);
+				__this.OnNewInstantaneousSpeed (p0, p1, p2);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_;
+			public unsafe void OnNewInstantaneousSpeed (long p0, global::Java.Util.EnumSet p1, global::Java.Math.BigDecimal p2)
+			{
+				// Method ID cached on first use.
+				if (id_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_ == IntPtr.Zero)
+					id_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_ = JNIEnv.GetMethodID (class_ref, "onNewInstantaneousSpeed", "(JLjava/util/EnumSet;Ljava/math/BigDecimal;)V");
+				// Slots in signature order.
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				JNIEnv.CallVoidMethod  (Handle, id_onNewInstantaneousSpeed_JLjava_util_EnumSet_Ljava_math_BigDecimal_, __args);
+			}
+
+			private static  readonly JniPeerMembers _members = new XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusStrideSdmPcc$IInstantaneousSpeedReceiver", typeof (AntPlusStrideSdmPcc.IInstantaneousSpeedReceiverInvoker));
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			/// <summary>
+			/// Concrete class handle for dispatch.
+			/// </summary>
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+
+namespace PelriZa.Shared
+{
+    /// <summary>
+    /// Values read from the device information service. All of them are strings.
+    /// </summary>
+    public class DeviceInformation
+    {
+        public string Name {get;set;}
+        public string FirmwareRevision {get;set;}
+        public string HardwareRevision {get;set;}
+        public string Manufacturer {get;set;}
+        public string ModelNumber {get;set;}
+        public string PnPId{get;set;}
+        public string SerialNumber{get;set;}
+        public string SoftwareVersion{get;set;}
+        public string ApiPnpId{
+            get{
+                
+                // A null, empty or malformed PnP id yields "" rather than throwing.
+                if (!String.IsNullOrEmpty(PnPId))
+                {
+                    // Needs at least 7 dash-separated parts. Parts after the seventh are ignored.
+                    string[] split_macs = PnPId.Split(new char[]{'-'});
+                    if(split_macs.Length>=7){
+                        // The first part must be decimal text that fits in an Int16, or Convert
+                        // throws. The remaining parts are joined in swapped pairs. Example:
+                        // "2-0D-00-01-00-02-00" gives "2:000D:0001:0002".
+                        return Convert.ToInt16(split_macs[0]).ToString() + ":" + split_macs[2] + split_macs[1] + ":" + split_macs[4] + split_macs[3] + ":"  + split_macs[6] + split_macs[5];
+                    }
+                }
+                return "";
+            }
+        }
+        public string OperationalState {get;set;}
+        public string PhysicalConnections {get;set;}
+        public string HoursOfUse {get;set;}
+        public string AntId {get;set;}
+    }
+}

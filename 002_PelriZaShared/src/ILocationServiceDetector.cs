@@ -1,0 +1,10 @@
+namespace PelriZa.Shared
+{
+    /// <summary>
+    /// Reports whether platform location services are on.
+    /// </summary>
+    public interface ILocationServiceDetector
+    {
+        bool IsEnabled();
+    }
+}
