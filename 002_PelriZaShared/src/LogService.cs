@@ -32,15 +32,14 @@ namespace PelriZa.Shared
         }
 
         /// <summary>
-        /// Loads the NLog configuration from the first embedded resource of the assembly. The
-        /// assembly must embed at least one resource, and that resource must be the NLog XML.
+        /// Loads the NLog configuration from the resource assemblyName + ".NLog.config" embedded in
+        /// the assembly.
         /// </summary>
         public void Initialize(Assembly assembly, string assemblyName){
             var logConfigName = assemblyName+".NLog.config";
-            var resources = assembly.GetManifestResourceNames();
             // Replaces the global LogManager configuration, which affects every logger in the
             // process.
-            LogManager.Configuration = new XmlLoggingConfiguration(XmlReader.Create(assembly.GetManifestResourceStream(resources[0])), null);
+            LogManager.Configuration = new XmlLoggingConfiguration(XmlReader.Create(assembly.GetManifestResourceStream(logConfigName)), null);
             logger = LogManager.GetCurrentClassLogger();
         }
 
