@@ -37,7 +37,7 @@ namespace Com.Evralix.Ant.Channel {
 		{
 			// A handle that is already set means a Java object exists for this peer, so a second
 			// one is not created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -53,7 +53,7 @@ namespace Com.Evralix.Ant.Channel {
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe UnsupportedFeatureException (string detailMessage) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			var native_detailMessage = global::Android.Runtime.JNIEnv.NewString (detailMessage);

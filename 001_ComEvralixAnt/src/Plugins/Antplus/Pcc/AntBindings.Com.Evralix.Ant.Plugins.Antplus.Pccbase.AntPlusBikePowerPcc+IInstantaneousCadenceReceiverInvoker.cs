@@ -5,6 +5,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 	public partial class AntPlusBikePowerPcc {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/interface[@name='AntPlusBikePowerPcc.IInstantaneousCadenceReceiver']"
+		[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$IInstantaneousCadenceReceiver", DoNotGenerateAcw=true)]
 		internal partial class IInstantaneousCadenceReceiverInvoker : global::Java.Lang.Object, global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusBikePowerPcc.IInstantaneousCadenceReceiver {
 			/// <summary>
 			/// Peer members are bound to the Java interface name, so any JNI lookup made through
@@ -12,6 +13,32 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			/// really has.
 			/// </summary>
 			static readonly global::Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$IInstantaneousCadenceReceiver", typeof (IInstantaneousCadenceReceiverInvoker));
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			/// <summary>
+			/// Global reference to the wrapped object's own Java class, taken in the constructor
+			/// and released in Dispose.
+			/// </summary>
+			IntPtr class_ref;
+
+			static Delegate cb_onNewInstantaneousCadence_JLjava_util_EnumSet_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_DataSource_I;
+
+			IntPtr id_onNewInstantaneousCadence_JLjava_util_EnumSet_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_DataSource_I;
 
 			/// <summary>
 			/// Runs before the base constructor takes the handle, so a Java object that does not

@@ -6,7 +6,6 @@ using Java.Math;
 using Java.Util;
 
 namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
-	[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusBikePowerPcc : global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 		/// <summary>
 		/// One JNI member cache per Java class; every instance call and the Invoker share lookups
@@ -15,15 +14,6 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc", typeof (AntPlusBikePowerPcc));
 
-		/// <summary>
-		/// Returning the per-class cache makes virtual dispatch resolve against this Java class and
-		/// not the base class's members.
-		/// </summary>
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		static Delegate? cb_subscribeRawCrankTorqueDataEvent_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_IRawCrankTorqueDataReceiver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Called by the runtime when a Java subclass overrides subscribeRawCrankTorqueDataEvent;
@@ -73,7 +63,6 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			}
 		}
 
-		static Delegate? cb_subscribeRawCtfDataEvent_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_IRawCtfDataReceiver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy, cached handler pattern as the crank torque subscription.
@@ -113,7 +102,6 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			}
 		}
 
-		static Delegate? cb_subscribeRawPowerOnlyDataEvent_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_IRawPowerOnlyDataReceiver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy, cached handler pattern as the other subscriptions.
@@ -152,7 +140,6 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			}
 		}
 
-		static Delegate? cb_subscribeRawWheelTorqueDataEvent_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_IRawWheelTorqueDataReceiver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy, cached handler pattern as the other subscriptions.
@@ -191,7 +178,6 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			}
 		}
 
-		static Delegate? cb_subscribeTorqueEffectivenessEvent_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_ITorqueEffectivenessReceiver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy, cached handler pattern as the other subscriptions.

@@ -7,12 +7,6 @@ using Java.Interop;
 namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 {
     public partial class AntPlusBikePowerPcc : global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
-        internal partial class CalculatedWheelDistanceReceiverInvoker : global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusBikePowerPcc.CalculatedWheelDistanceReceiver {
-
-            static readonly JniPeerMembers _members = new XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$CalculatedWheelDistanceReceiver", typeof (CalculatedWheelDistanceReceiverInvoker));
-
-
-        }
         
         // Metadata.xml XPath interface reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']/interface[@name='CalculatedWheelSpeedReceiver']"
         [Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$CalculatedWheelSpeedReceiver", DoNotGenerateAcw=true)]

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
-	[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusBikePowerPcc : global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 		/// <summary>
 		/// Managed view of a Java enum. Instances come only from the static properties or the

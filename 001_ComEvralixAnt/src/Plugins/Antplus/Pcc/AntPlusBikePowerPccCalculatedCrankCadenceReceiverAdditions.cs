@@ -94,6 +94,20 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
                 global::Java.Math.BigDecimal? p3 = global::Java.Lang.Object.GetObject<global::Java.Math.BigDecimal>(native_p3, JniHandleOwnership.DoNotTransfer);
                 __this.OnNewCalculatedCrankCadence(p0, p1, p2, p3);
             }
+
+            public unsafe void OnNewCalculatedCrankCadence(long p0, global::Java.Util.EnumSet p1, global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusBikePowerPcc.DataSource p2, global::Java.Math.BigDecimal p3)
+            {
+                if (id_onNewCalculatedCrankCadence_JLjava_util_EnumSet_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_DataSource_Ljava_math_BigDecimal_ == IntPtr.Zero)
+                    id_onNewCalculatedCrankCadence_JLjava_util_EnumSet_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_DataSource_Ljava_math_BigDecimal_ = JNIEnv.GetMethodID(class_ref, "onNewCalculatedCrankCadence", "(JLjava/util/EnumSet;Lcom/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$DataSource;Ljava/math/BigDecimal;)V");
+                JValue* __args = stackalloc JValue[4];
+                __args[0] = new JValue(p0);
+                __args[1] = new JValue((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
+                __args[2] = new JValue((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
+                __args[3] = new JValue((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p3).Handle);
+                JNIEnv.CallVoidMethod(Handle, id_onNewCalculatedCrankCadence_JLjava_util_EnumSet_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusBikePowerPcc_DataSource_Ljava_math_BigDecimal_, __args);
+            }
+
+            static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$ICalculatedCrankCadenceReceiver", typeof(AntPlusBikePowerPcc.ICalculatedCrankCadenceReceiverInvoker));
         }
     }
 }

@@ -194,6 +194,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 				}
 			}
 
+			static Delegate cb_describeContents;
 #pragma warning disable 0169
 			static Delegate GetDescribeContentsHandler ()
 			{
@@ -230,6 +231,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 				}
 			}
 
+			static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
 #pragma warning disable 0169
 			static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
 			{

@@ -631,14 +631,48 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 
 			IntPtr class_ref;
 
+			public IBikeDataReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref   = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
 			/// <summary>
-			/// The delegate cache and method-ID field for bike data are declared here, with no
-			/// handler in this class body. Any use follows the same lazy pattern as
-			/// onNewBasicResistance.
+			/// The delegate cache and method-ID field for bike data follow the same lazy pattern
+			/// as onNewBasicResistance.
 			/// </summary>
 			static Delegate cb_onNewBikeData_JLjava_util_EnumSet_II;
+#pragma warning disable 0169
+			static Delegate GetOnNewBikeData_JLjava_util_EnumSet_IIHandler ()
+			{
+				if (cb_onNewBikeData_JLjava_util_EnumSet_II == null)
+					cb_onNewBikeData_JLjava_util_EnumSet_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJLII_V) n_OnNewBikeData_JLjava_util_EnumSet_II);
+				return cb_onNewBikeData_JLjava_util_EnumSet_II;
+			}
+
+			static void n_OnNewBikeData_JLjava_util_EnumSet_II (IntPtr jnienv, IntPtr native__this, long p0, IntPtr native_p1, int p2, int p3)
+			{
+				global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.IBikeDataReceiver __this = global::Java.Lang.Object.GetObject<global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.IBikeDataReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Util.EnumSet p1 = global::Java.Lang.Object.GetObject<global::Java.Util.EnumSet> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.OnNewBikeData (p0, p1, p2, p3);
+			}
+#pragma warning restore 0169
 
 			IntPtr id_onNewBikeData_JLjava_util_EnumSet_II;
+			public unsafe void OnNewBikeData (long p0, global::Java.Util.EnumSet p1, int p2, int p3)
+			{
+				if (id_onNewBikeData_JLjava_util_EnumSet_II == IntPtr.Zero)
+					id_onNewBikeData_JLjava_util_EnumSet_II = JNIEnv.GetMethodID (class_ref, "onNewBikeData", "(JLjava/util/EnumSet;II)V");
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onNewBikeData_JLjava_util_EnumSet_II, __args);
+			}
+
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$IBikeDataReceiver", typeof (IBikeDataReceiverInvoker));
 		}
 	}
 }

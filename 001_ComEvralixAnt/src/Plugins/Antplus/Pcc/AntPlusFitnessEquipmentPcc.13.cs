@@ -438,7 +438,6 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
             }
         }
 
-        [Register("com/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$RowerMethods", DoNotGenerateAcw = true)]
         public partial class RowerMethods : Java.Lang.Object
         {
             static Delegate cb_subscribeRowerDataEvent_Lcom_evralix_ant_plugins_antplus_pcc_AntPlusFitnessEquipmentPcc_IRowerDataReceiver_;

@@ -1,5 +1,4 @@
 namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
-	[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc", DoNotGenerateAcw=true)]
 	public partial class AntPlusFitnessEquipmentPcc : global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.AntPlusCommonPcc {
 		/// <summary>
 		/// The third argument names the invoker type that wraps a Java object implementing this

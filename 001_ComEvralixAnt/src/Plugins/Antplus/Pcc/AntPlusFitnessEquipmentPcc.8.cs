@@ -1,10 +1,8 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.IO;
 using Java.Math;
 using Java.Util;
-using Com.Evralix.Ant.Exception;
 using Com.Evralix.Ant.Plugins.Antplus;
 using Com.Evralix.Ant.Plugins.Antplus.Pccbase;
 

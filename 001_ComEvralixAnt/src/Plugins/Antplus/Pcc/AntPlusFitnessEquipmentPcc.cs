@@ -72,7 +72,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 		}
 #pragma warning restore 0169
 
-		protected override string PluginPrintableName {
+		protected override unsafe string PluginPrintableName {
 			[Register ("getPluginPrintableName", "()Ljava/lang/String;", "GetGetPluginPrintableNameHandler")]
 			get {
 				// The id joins the Java method name and its JNI signature; it must match the
@@ -105,7 +105,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 		}
 #pragma warning restore 0169
 
-		protected override int RequiredServiceVersionForBind {
+		protected override unsafe int RequiredServiceVersionForBind {
 			[Register ("getRequiredServiceVersionForBind", "()I", "GetGetRequiredServiceVersionForBindHandler")]
 			get {
 				const string __id = "getRequiredServiceVersionForBind.()I";
@@ -133,7 +133,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 		}
 #pragma warning restore 0169
 
-		protected override global::Android.Content.Intent ServiceBindIntent {
+		protected override unsafe global::Android.Content.Intent ServiceBindIntent {
 			[Register ("getServiceBindIntent", "()Landroid/content/Intent;", "GetGetServiceBindIntentHandler")]
 			get {
 				const string __id = "getServiceBindIntent.()Landroid/content/Intent;";
@@ -172,7 +172,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 		/// it must stay the same as in the matching __id string.
 		/// </summary>
 		[Register ("getBikeMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$BikeMethods;", "GetGetBikeMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.BikeMethods GetBikeMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.BikeMethods GetBikeMethods ()
 		{
 			const string __id = "getBikeMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$BikeMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -198,7 +198,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 #pragma warning restore 0169
 
 		[Register ("getClimberMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$ClimberMethods;", "GetGetClimberMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.ClimberMethods GetClimberMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.ClimberMethods GetClimberMethods ()
 		{
 			const string __id = "getClimberMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$ClimberMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -223,7 +223,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 #pragma warning restore 0169
 
 		[Register ("getEllipticalMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$EllipticalMethods;", "GetGetEllipticalMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.EllipticalMethods GetEllipticalMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.EllipticalMethods GetEllipticalMethods ()
 		{
 			const string __id = "getEllipticalMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$EllipticalMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -247,7 +247,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 #pragma warning restore 0169
 
 		[Register ("getNordicSkierMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$NordicSkierMethods;", "GetGetNordicSkierMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.NordicSkierMethods GetNordicSkierMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.NordicSkierMethods GetNordicSkierMethods ()
 		{
 			const string __id = "getNordicSkierMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$NordicSkierMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -271,7 +271,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 #pragma warning restore 0169
 
 		[Register ("getRowerMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$RowerMethods;", "GetGetRowerMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.RowerMethods GetRowerMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.RowerMethods GetRowerMethods ()
 		{
 			const string __id = "getRowerMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$RowerMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -297,7 +297,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 #pragma warning restore 0169
 
 		[Register ("getTrainerMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$TrainerMethods;", "GetGetTrainerMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.TrainerMethods GetTrainerMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.TrainerMethods GetTrainerMethods ()
 		{
 			const string __id = "getTrainerMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$TrainerMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -322,7 +322,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 #pragma warning restore 0169
 
 		[Register ("getTreadmillMethods", "()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$TreadmillMethods;", "GetGetTreadmillMethodsHandler")]
-		public virtual global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.TreadmillMethods GetTreadmillMethods ()
+		public virtual unsafe global::Com.Evralix.Ant.Plugins.Antplus.Pcc.AntPlusFitnessEquipmentPcc.TreadmillMethods GetTreadmillMethods ()
 		{
 			const string __id = "getTreadmillMethods.()Lcom/evralix/ant/plugins/antplus/pcc/AntPlusFitnessEquipmentPcc$TreadmillMethods;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);

@@ -752,7 +752,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.GeocacheDeviceData']/constructor[@name='AntPlusGeocachePcc.GeocacheDeviceData' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public GeocacheDeviceData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe GeocacheDeviceData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Handle is already set when this constructor runs for an object that Java created
 				// first. Returning early avoids allocating a second Java object for the same peer.
@@ -1968,7 +1968,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusGeocachePcc.ProgrammableGeocacheDeviceData']/constructor[@name='AntPlusGeocachePcc.ProgrammableGeocacheDeviceData' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public ProgrammableGeocacheDeviceData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe ProgrammableGeocacheDeviceData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']"
@@ -338,7 +339,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			/// Asks Java for the integer code of this constant. The value comes from Java's own
 			/// mapping and not from the ordinal on the managed side.
 			/// </summary>
-			public int IntValue {
+			public unsafe int IntValue {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']/class[@name='AntPlusBikePowerPcc.MeasurementDataType']/method[@name='getIntValue' and count(parameter)=0]"
 				[Register ("getIntValue", "()I", "")]
 				get {
@@ -474,7 +475,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			/// Integer code as reported by Java. Round-trips through GetValueFromInt, with the same
 			/// null caveat that applies there.
 			/// </summary>
-			public int IntValue {
+			public unsafe int IntValue {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']/class[@name='AntPlusBikePowerPcc.SensorAvailabilityStatus']/method[@name='getIntValue' and count(parameter)=0]"
 				[Register ("getIntValue", "()I", "")]
 				get {
@@ -598,7 +599,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/evralix/ant/plugins/antplus/pcc/AntPlusBikePowerPcc$SensorSoftwareMismatchStatus", typeof (SensorSoftwareMismatchStatus));
 
-			public int IntValue {
+			public unsafe int IntValue {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='AntPlusBikePowerPcc']/class[@name='AntPlusBikePowerPcc.SensorSoftwareMismatchStatus']/method[@name='getIntValue' and count(parameter)=0]"
 				[Register ("getIntValue", "()I", "")]
 				get {

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 	[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pcc/MultiDeviceSearch", DoNotGenerateAcw=true)]
-	public class MultiDeviceSearch : global::Java.Lang.Object {
+	public partial class MultiDeviceSearch : global::Java.Lang.Object {
 
 		/// <summary>
 		/// The JNI class name must match the Java class exactly. Every field, method and
@@ -544,13 +544,13 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 				global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.ISearchCallbacks __this = global::Java.Lang.Object.GetObject<global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.ISearchCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The result is looked up with DoNotTransfer because the Java caller still owns
 				// native_p0.
-				global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch.MultiDeviceSearchResult p0 = global::Java.Lang.Object.GetObject<global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch.MultiDeviceSearchResult> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.MultiDeviceSearchResult p0 = global::Java.Lang.Object.GetObject<global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.MultiDeviceSearchResult> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.OnDeviceFound (p0);
 			}
 #pragma warning restore 0169
 
 			IntPtr id_onDeviceFound_Lcom_evralix_ant_plugins_antplus_pccbase_MultiDeviceSearch_MultiDeviceSearchResult_;
-			public unsafe void OnDeviceFound (global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch.MultiDeviceSearchResult p0)
+			public unsafe void OnDeviceFound (global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.MultiDeviceSearchResult p0)
 			{
 				if (id_onDeviceFound_Lcom_evralix_ant_plugins_antplus_pccbase_MultiDeviceSearch_MultiDeviceSearchResult_ == IntPtr.Zero)
 					id_onDeviceFound_Lcom_evralix_ant_plugins_antplus_pccbase_MultiDeviceSearch_MultiDeviceSearchResult_ = JNIEnv.GetMethodID (class_ref, "onDeviceFound", "(Lcom/evralix/ant/plugins/antplus/pccbase/MultiDeviceSearch$MultiDeviceSearchResult;)V");
@@ -642,7 +642,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='MultiDeviceSearch.SearchCallbacks']/method[@name='onDeviceFound' and count(parameter)=1 and parameter[1][@type='com.evralix.ant.plugins.antplus.pccbase.MultiDeviceSearch.MultiDeviceSearchResult']]"
 			[global::Android.Runtime.Register ("onDeviceFound", "(Lcom/evralix/ant/plugins/antplus/pccbase/MultiDeviceSearch$MultiDeviceSearchResult;)V", "GetOnDeviceFound_Lcom_evralix_ant_plugins_antplus_pccbase_MultiDeviceSearch_MultiDeviceSearchResult_Handler:Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch/ISearchCallbacksInvoker, AntBindings")]
-			void OnDeviceFound (global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch.MultiDeviceSearchResult p0);
+			void OnDeviceFound (global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.MultiDeviceSearchResult p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc']/class[@name='MultiDeviceSearch.SearchCallbacks']/method[@name='onSearchStarted' and count(parameter)=1 and parameter[1][@type='com.evralix.ant.plugins.antplus.pcc.MultiDeviceSearch.RssiSupport']]"
 			[global::Android.Runtime.Register ("onSearchStarted", "(Lcom/evralix/ant/plugins/antplus/pcc/MultiDeviceSearch$RssiSupport;)V", "GetOnSearchStarted_Lcom_evralix_ant_plugins_antplus_pcc_MultiDeviceSearch_RssiSupport_Handler:Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch/ISearchCallbacksInvoker, AntBindings")]

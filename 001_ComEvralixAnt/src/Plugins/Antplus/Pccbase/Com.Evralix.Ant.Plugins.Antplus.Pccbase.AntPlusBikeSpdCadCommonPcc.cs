@@ -738,7 +738,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pccbase {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pccbase']/class[@name='AntPlusBikeSpdCadCommonPcc.MultiDeviceSearchSpdCadResult']"
 		[global::Android.Runtime.Register ("com/evralix/ant/plugins/antplus/pccbase/AntPlusBikeSpdCadCommonPcc$MultiDeviceSearchSpdCadResult", DoNotGenerateAcw=true)]
-		public class MultiDeviceSearchSpdCadResult : global::Com.Evralix.Ant.Plugins.Antplus.Pccbase.MultiDeviceSearch.MultiDeviceSearchResult {
+		public class MultiDeviceSearchSpdCadResult : global::Com.Evralix.Ant.Plugins.Antplus.Pcc.MultiDeviceSearch.MultiDeviceSearchResult {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pccbase']/class[@name='AntPlusBikeSpdCadCommonPcc.MultiDeviceSearchSpdCadResult']/field[@name='CREATOR']"
 			[Register ("CREATOR")]

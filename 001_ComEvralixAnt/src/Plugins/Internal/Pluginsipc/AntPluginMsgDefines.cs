@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Evralix.Ant.Plugins.Internal.Pluginsipc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evralix.ant.plugins.internal.pluginsipc']/class[@name='AntPluginMsgDefines']"
