@@ -14,11 +14,11 @@ namespace PelriZa.Models
         }
 
         /// <summary>
-        /// Reports true regardless of what InterpretResponse recorded in result.
+        /// Reports whether the trainer accepted the request, as InterpretResponse recorded it.
         /// </summary>
         public override bool Results()
         {
-            return true;
+            return result;
         }
 
         protected override string CommUpdateMessage()

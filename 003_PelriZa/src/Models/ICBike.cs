@@ -234,7 +234,7 @@ namespace PelriZa.Models
             {
                 if (value > 12)
                 {
-                    value = 3;
+                    value = 12;
                 }
                 if (value < 0)
                 {
@@ -785,7 +785,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -808,7 +808,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -831,7 +831,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -854,7 +854,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -877,7 +877,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -900,7 +900,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -923,7 +923,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -946,7 +946,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -969,7 +969,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -992,7 +992,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1015,7 +1015,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1038,7 +1038,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1061,7 +1061,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1084,7 +1084,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1107,7 +1107,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1130,7 +1130,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1153,7 +1153,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1176,7 +1176,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {
@@ -1202,7 +1202,7 @@ namespace PelriZa.Models
             {
                 if (value > 255)
                 {
-                    value = 3;
+                    value = 255;
                 }
                 if (value < 0)
                 {

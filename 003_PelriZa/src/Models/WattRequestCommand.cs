@@ -16,7 +16,7 @@ namespace PelriZa.Models
 
         public override bool Results()
         {
-            return true;
+            return result;
         }
 
         protected override string CommUpdateMessage()

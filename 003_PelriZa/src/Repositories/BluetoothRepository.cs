@@ -101,9 +101,6 @@ namespace PelriZa.Repositories
 
                 Devices = new ObservableCollection<CollectedDevice>();
 
-                // The first line adds this event's current invocation list, which is empty inside
-                // the constructor. Forwarding actually happens through the second handler.
-                App.BootloaderCommand.NotificationMade += NotificationMade;
                 App.BootloaderCommand.NotificationMade += BootloaderCommand_NotificationMade;
 
                 // Every adapter call below runs under this policy: three retries after 1, 2 and 5
@@ -484,7 +481,7 @@ namespace PelriZa.Repositories
         /// and if none were discovered, the first system-connected or paired device. Returns null
         /// on failure.
         /// </summary>
-        private async Task<IDevice> ConnectToDevice(Guid deviceAddress, Guid[] services)
+        internal async Task<IDevice> ConnectToDevice(Guid deviceAddress, Guid[] services)
         {
             try
             {
@@ -601,8 +598,8 @@ namespace PelriZa.Repositories
             return bootloaderService;
         }
         /// <summary>
-        /// The characteristic argument is not used; this always fetches bootloaderPoint. The
-        /// handler is attached before notifications start, so the first notification is not missed.
+        /// Fetches the given characteristic. The handler is attached before notifications start,
+        /// so the first notification is not missed.
         /// </summary>
         public async Task<ICharacteristic> GetCharacteristicOnService(IService targetService, Guid characteristic, EventHandler<CharacteristicUpdatedEventArgs> newHandler, string notificationMessage)
         {
@@ -610,7 +607,7 @@ namespace PelriZa.Repositories
             await retryPolicy.ExecuteAsync(async () =>
             {
                 NotificationMade?.Invoke(this, notificationMessage);
-                bootloaderCharacteristic = await targetService.GetCharacteristicAsync(BluetoothIdentifiers.bootloaderPoint);
+                bootloaderCharacteristic = await targetService.GetCharacteristicAsync(characteristic);
             });
 
             bootloaderCharacteristic.ValueUpdated += newHandler;
@@ -901,7 +898,7 @@ namespace PelriZa.Repositories
 
                         if (characteristic == null)
                         {
-                            NotificationMade(this, "Couldn't reconnect characteristic.");
+                            NotificationMade?.Invoke(this, "Couldn't reconnect characteristic.");
                             return false;
                         }
 
@@ -946,11 +943,11 @@ namespace PelriZa.Repositories
                             // number is capped at the total.
                             if (operationCount <= totalWriteCount)
                             {
-                                NotificationMade(this, $"Sending {operationCount} of {totalWriteCount} commands");
+                                NotificationMade?.Invoke(this, $"Sending {operationCount} of {totalWriteCount} commands");
                             }
                             else
                             {
-                                NotificationMade(this, $"Sending {totalWriteCount} of {totalWriteCount} commands");
+                                NotificationMade?.Invoke(this, $"Sending {totalWriteCount} of {totalWriteCount} commands");
                             }
                             operationCount++;
                             Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
@@ -974,11 +971,11 @@ namespace PelriZa.Repositories
                         {
                             if (operationCount <= totalWriteCount)
                             {
-                                NotificationMade(this, $"Sending {operationCount} of {totalWriteCount} commands");
+                                NotificationMade?.Invoke(this, $"Sending {operationCount} of {totalWriteCount} commands");
                             }
                             else
                             {
-                                NotificationMade(this, $"Sending {totalWriteCount} of {totalWriteCount} commands");
+                                NotificationMade?.Invoke(this, $"Sending {totalWriteCount} of {totalWriteCount} commands");
                             }
 
                             timeChecker = DateTime.Now;
@@ -1087,7 +1084,7 @@ namespace PelriZa.Repositories
 
                 adapter.DeviceDiscovered += Adapter_DeviceDiscovered;
 
-                NotificationMade(this, "Starting new firmware");
+                NotificationMade?.Invoke(this, "Starting new firmware");
                 await retryPolicy.ExecuteAsync(async () =>
                 {
                     // 0x21 0xDE is the go command. Its address follows in a separate write.
@@ -1127,7 +1124,7 @@ namespace PelriZa.Repositories
                 characteristic.ValueUpdated -= WriteFirmwareCallback;
 
 
-                NotificationMade(this, "Resetting the system");
+                NotificationMade?.Invoke(this, "Resetting the system");
                 await retryPolicy.ExecuteAsync(async () =>
                 {
                     await adapter.DisconnectDeviceAsync(targetDevice);
@@ -1153,7 +1150,7 @@ namespace PelriZa.Repositories
         /// </summary>
         private async Task<ICharacteristic> InitiateConnections()
         {
-            NotificationMade(this, "Locating device in update");
+            NotificationMade?.Invoke(this, "Locating device in update");
             await retryPolicy.ExecuteAsync(async () =>
             {
                 await adapter.StartScanningForDevicesAsync(serviceUuids: new Guid[] { BluetoothIdentifiers.bootloaderService });
@@ -1181,14 +1178,14 @@ namespace PelriZa.Repositories
                     return null;
                 }
 
-                NotificationMade(this, "Connecting to bootable device");
+                NotificationMade?.Invoke(this, "Connecting to bootable device");
                 await retryPolicy.ExecuteAsync(async () =>
                 {
                     await adapter.ConnectToDeviceAsync(targetDevice);
                 });
                 targetDevice.UpdateConnectionInterval(ConnectionInterval.High);
 
-                NotificationMade(this, "Getting bootable device services");
+                NotificationMade?.Invoke(this, "Getting bootable device services");
                 IService bootloaderService = null;
 
                 IReadOnlyList<IService> services = await targetDevice.GetServicesAsync();
@@ -1211,7 +1208,7 @@ namespace PelriZa.Repositories
                     return null;
                 }
 
-                NotificationMade(this, "Locating bootloader");
+                NotificationMade?.Invoke(this, "Locating bootloader");
                 ICharacteristic characteristic = null;
                 await retryPolicy.ExecuteAsync(async () =>
                 {

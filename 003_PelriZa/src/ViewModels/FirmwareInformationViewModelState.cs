@@ -1,12 +1,13 @@
 namespace PelriZa.ViewModels
 {
     /// <summary>
-    /// States of the firmware information screen, from the first inspection through to updating
-    /// firmware.
+    /// States of the firmware information screens, from the first inspection through to updating
+    /// firmware. Unloaded is the state before the first inspection; the plain page calls it
+    /// FirmwareInformationViewModel.BrinedexInspectState.NotInitialized.
     /// </summary>
-    public enum FirmwareInformationViewModelState
+    public enum ViewModelState
     {
-        Initial,
+        Unloaded,
         InspectingDevice,
         Waiting,
         UpdatingFirmware,

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using PelriZa.Shared;
 using Xamarin.Essentials;
@@ -13,6 +14,11 @@ namespace PelriZa.ViewModels
         private bool _isBackgroundProcessing = false;
         private bool _isAddNewUserVisible = false;
         private decimal _currentTaskProgress;
+        private List<UserProfileListItem> _userProfiles;
+        /// <summary>
+        /// The device has four user slots (0 to 3).
+        /// </summary>
+        private const int UserSlots = 4;
         public bool IsBackgroundProcessing
         {
             get { return _isBackgroundProcessing; }
@@ -43,6 +49,13 @@ namespace PelriZa.ViewModels
                 OnPropertyChanged(nameof(CurrentTaskProgress));
             }
         }
+        public List<UserProfileListItem> UserProfiles
+        {
+            get { return _userProfiles; }
+            set { _userProfiles = value;
+                OnPropertyChanged(nameof(UserProfiles));
+            }
+        }
         public IC_HomePageViewModel(IUserProfileReader reader, IBikeReader bikeReader)
         {
             _userProfilesReader = reader;
@@ -57,7 +70,7 @@ namespace PelriZa.ViewModels
 
         /// <summary>
         /// Busy flags are cleared only after the read finishes normally; if UserProfiles throws,
-        /// they stay set.
+        /// they stay set. Adding a user is offered while a slot is free.
         /// </summary>
         public async Task<bool> LoadUserProfiles()
         {
@@ -65,7 +78,8 @@ namespace PelriZa.ViewModels
             IsBusy = true;
             IsBackgroundProcessing = true;
             CurrentTask = "Reading User Profiles";
-            await _userProfilesReader.UserProfiles();
+            UserProfiles = await _userProfilesReader.UserProfiles();
+            IsAddNewUserVisible = UserProfiles.Count < UserSlots;
             IsBusy = false;
             IsBackgroundProcessing = false;
             return true;

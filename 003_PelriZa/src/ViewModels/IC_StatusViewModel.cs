@@ -118,7 +118,7 @@ namespace PelriZa.ViewModels
                 IsBackgroundProcessing = true;
                 CurrentTask = "Querying device";
 
-                string SelectedDeviceId = App.SelectedDeviceAddress;
+                Guid SelectedDeviceId = App.SelectedDeviceAddress;
 
                 DeviceInformation deviceInfo = await iICStatus.DeviceInformation(SelectedDeviceId);
 
@@ -171,7 +171,7 @@ namespace PelriZa.ViewModels
                 IsBackgroundProcessing = true;
                 CurrentTask = "Resetting device";
 
-                string SelectedDeviceId = App.SelectedDeviceAddress;
+                Guid SelectedDeviceId = App.SelectedDeviceAddress;
 
                 SaveResponse response = await iEepRomManager.FactoryReset(SelectedDeviceId);
 

@@ -35,6 +35,8 @@ namespace PelriZa.Views
 
             autoConnectCheckbox.IsChecked = App.AutoConnect;
             developerModeCheckbox.IsChecked = App.DeveloperMode;
+            icAppCheckbox.IsChecked = App.DisplayICApp;
+            lowWattageCheckbox.IsChecked = App.LowWattageCalibration;
 
             // A failing log-path lookup only hides nothing and is logged; the page still finishes
             // appearing.
@@ -83,8 +85,6 @@ namespace PelriZa.Views
 
         private async void SendLogs_Clicked(object sender, EventArgs e)
         {
-            EmailTest email = new EmailTest();
-
             ShareFileRequest file = new ShareFileRequest
             {
                 Title = "PelriZa - Log File",

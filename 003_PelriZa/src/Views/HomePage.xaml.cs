@@ -34,9 +34,6 @@ namespace PelriZa.Views
                     App.AppLogging.TrackEvent("RATINGASK");
                     appRatingDialog.IsVisible = true;
                 }
-                // Counted after the check, so the dialog depends on launches before this one; if
-                // anything above throws, this launch is not counted.
-                App.AppLaunchCount++;
             }
             catch (Exception) { }
         }

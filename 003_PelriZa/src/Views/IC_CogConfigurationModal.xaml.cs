@@ -36,10 +36,10 @@ namespace PelriZa.Views
 
         public void AddCog_Clicked(object sender, EventArgs e)
         {
-            // An empty set starts with a single gear of 39 teeth for CHAIN_LEAF and 11 otherwise.
+            // An empty set starts with a single gear of 39 teeth at the front and 11 at the rear.
             if(viewModel.GetCogs().Count == 0)
             {
-                if(viewModel.Location == Shared.CogLocation.CHAIN_LEAF)
+                if(viewModel.Location == Shared.CogLocation.Front)
                 {
                     viewModel.AddCog(39, 0);
                 }

@@ -171,8 +171,8 @@ namespace PelriZa.Views
             else
             {
 
-                frontCogView.CogSetClosed += FrontCogClosed;
-                rearCogView.CogSetClosed += RearCogClosed;
+                frontCogView.CogSetClosed -= FrontCogClosed;
+                rearCogView.CogSetClosed -= RearCogClosed;
                 frontCogView = null;
                 rearCogView = null;
 
@@ -227,8 +227,8 @@ namespace PelriZa.Views
             // The page stays open when the delete fails, so the rider can try again or close.
             if(deleteResponse.Success)
             {
-                frontCogView.CogSetClosed += FrontCogClosed;
-                rearCogView.CogSetClosed += RearCogClosed;
+                frontCogView.CogSetClosed -= FrontCogClosed;
+                rearCogView.CogSetClosed -= RearCogClosed;
                 frontCogView = null;
                 rearCogView = null;
 
@@ -265,8 +265,8 @@ namespace PelriZa.Views
             var result = saveResult.Success;
 
 
-            frontCogView.CogSetClosed += FrontCogClosed;
-            rearCogView.CogSetClosed += RearCogClosed;
+            frontCogView.CogSetClosed -= FrontCogClosed;
+            rearCogView.CogSetClosed -= RearCogClosed;
             frontCogView = null;
             rearCogView = null;
 
@@ -276,8 +276,8 @@ namespace PelriZa.Views
         public async void Confirm_NoSave_Bike_Clicked(object sender, EventArgs e)
         {
 
-            frontCogView.CogSetClosed += FrontCogClosed;
-            rearCogView.CogSetClosed += RearCogClosed;
+            frontCogView.CogSetClosed -= FrontCogClosed;
+            rearCogView.CogSetClosed -= RearCogClosed;
             frontCogView = null;
             rearCogView = null;
             await Navigation.PopAsync();

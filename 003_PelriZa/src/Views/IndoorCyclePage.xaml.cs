@@ -6,13 +6,13 @@ namespace PelriZa.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IndoorCyclePage : ContentPage
     {
-        /// <summary>
-        /// No BindingContext is set here, so the GlobalFontSize bindings need one assigned
-        /// elsewhere.
-        /// </summary>
         public IndoorCyclePage()
         {
             InitializeComponent();
+            // The labels bind FontSize to GlobalFontSize, so the page is its own binding source.
+            BindingContext = this;
         }
+
+        public double GlobalFontSize => SpeedCadencePage.ScreenFontSize();
     }
 }

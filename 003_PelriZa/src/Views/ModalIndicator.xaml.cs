@@ -12,7 +12,7 @@ namespace PelriZa.Views
         /// Two-way by default, so a binding that names no mode also writes changes back to its
         /// source.
         /// </summary>
-        public static readonly BindableProperty IsBackgroundProcessingProperty = BindableProperty.Create(propertyName: "IsBackgroudProcessing", returnType: typeof(bool), declaringType: typeof(ModalProgressIndicator), defaultValue: false, defaultBindingMode: BindingMode.TwoWay, propertyChanged: IsBackgroundProcessingPropertyChanged);
+        public static readonly BindableProperty IsBackgroundProcessingProperty = BindableProperty.Create(propertyName: "IsBackgroundProcessing", returnType: typeof(bool), declaringType: typeof(ModalIndicator), defaultValue: false, defaultBindingMode: BindingMode.TwoWay, propertyChanged: IsBackgroundProcessingPropertyChanged);
         public Boolean IsBackgroundProcessing { get; set; }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace PelriZa.Views
         }
 
 
-        public static readonly BindableProperty CurrentTaskProperty = BindableProperty.Create(propertyName: "CurrentTask", returnType: typeof(string), declaringType: typeof(ModalProgressIndicator), defaultValue: "", defaultBindingMode: BindingMode.TwoWay, propertyChanged: CurrentTaskPropertyChanged);
+        public static readonly BindableProperty CurrentTaskProperty = BindableProperty.Create(propertyName: "CurrentTask", returnType: typeof(string), declaringType: typeof(ModalIndicator), defaultValue: "", defaultBindingMode: BindingMode.TwoWay, propertyChanged: CurrentTaskPropertyChanged);
         public string CurrentTask { get; set; }
 
         static void CurrentTaskPropertyChanged(BindableObject bindable, Object oldValue, Object newValue)

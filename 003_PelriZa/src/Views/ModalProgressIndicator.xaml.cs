@@ -11,7 +11,7 @@ namespace PelriZa.Views
         /// <summary>
         /// Two-way by default, so bindings without a mode write changes back to their source.
         /// </summary>
-        public static readonly BindableProperty IsBackgroundProcessingProperty = BindableProperty.Create(propertyName: "IsBackgroudProcessing", returnType: typeof(bool), declaringType: typeof(ModalProgressIndicator), defaultValue: false, defaultBindingMode: BindingMode.TwoWay, propertyChanged: IsBackgroundProcessingPropertyChanged);
+        public static readonly BindableProperty IsBackgroundProcessingProperty = BindableProperty.Create(propertyName: "IsBackgroundProcessing", returnType: typeof(bool), declaringType: typeof(ModalProgressIndicator), defaultValue: false, defaultBindingMode: BindingMode.TwoWay, propertyChanged: IsBackgroundProcessingPropertyChanged);
         public Boolean IsBackgroundProcessing { get; set; }
 
         /// <summary>

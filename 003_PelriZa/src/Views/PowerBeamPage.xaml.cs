@@ -5,8 +5,11 @@ namespace PelriZa.Views {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PowerBeamPage : ContentPage {
         public PowerBeamPage() {
-            // Loads the XAML layout; the page holds no state or logic.
             InitializeComponent();
+            // The labels bind FontSize to GlobalFontSize, so the page is its own binding source.
+            BindingContext = this;
         }
+
+        public double GlobalFontSize => SpeedCadencePage.ScreenFontSize();
 	}
 }

@@ -16,18 +16,20 @@ namespace PelriZa.Views
         }
 
         ///DETERMINE GLOBAL FONT SIZE
-        public double GlobalFontSize
+        public double GlobalFontSize => ScreenFontSize();
+
+        /// <summary>
+        /// Also serves PowerBeamPage and IndoorCyclePage, whose labels bind the same GlobalFontSize.
+        /// </summary>
+        internal static double ScreenFontSize()
         {
-            get
-            {
-                // No change notice is raised, and any size other than Phone or Tablet gets Title.
-                if (ScreenResolutionDetection.DetectDeviceSize() == ScreenResolutionSize.Phone)
-                    return Device.GetNamedSize(NamedSize.Small, typeof(Label));
-                else if (ScreenResolutionDetection.DetectDeviceSize() == ScreenResolutionSize.Tablet)
-                    return Device.GetNamedSize(NamedSize.Large, typeof(Label));
-                else
-                    return Device.GetNamedSize(NamedSize.Title, typeof(Label));
-            }
+            // No change notice is raised, and the Medium size gets Title.
+            if (ScreenResolutionDetection.DetectDeviceSize() == ScreenResolutionSize.Small)
+                return Device.GetNamedSize(NamedSize.Small, typeof(Label));
+            else if (ScreenResolutionDetection.DetectDeviceSize() == ScreenResolutionSize.Large)
+                return Device.GetNamedSize(NamedSize.Large, typeof(Label));
+            else
+                return Device.GetNamedSize(NamedSize.Title, typeof(Label));
         }
     }
 }
