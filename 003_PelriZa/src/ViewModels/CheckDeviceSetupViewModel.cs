@@ -80,9 +80,10 @@ namespace PelriZa.ViewModels
         public string InternetConnectivitySubtext => Get<string>();
 
         /// <summary>
-        /// Runs every check. Scanning and connecting are only tried while Bluetooth is on; the
-        /// connection check inspects the first device the scan found. The internet check asks the
-        /// operating system whether any network connection is up; it sends nothing.
+        /// Runs every check. "On" and "state" both read the Bluetooth state; the state check names
+        /// it. Scanning and connecting are only tried while Bluetooth is on; the connection check
+        /// inspects the first device the scan found. The internet check asks the operating system
+        /// whether any network connection is up; it sends nothing.
         /// </summary>
         public async Task BeginCheckup()
         {
