@@ -9,7 +9,7 @@ namespace PelriZa.Droid
 {
     /// <summary>
     /// Opens the app's store listing so the user can rate it, falling back to the store web page
-    /// when no activity handles the market link.
+    /// when the store app is missing or no activity handles the market link.
     /// </summary>
     public class AppRating : IAppRating
     {
@@ -19,19 +19,15 @@ namespace PelriZa.Droid
             var url = @"market://details?id=" + context?.PackageName;
             try
             {
-                // Probes for the store app; if it is absent the NameNotFoundException is swallowed
-                // and nothing opens.
+                // Probes for the store app; if it is absent the web page opens instead. Both are
+                // launched as a new task because the application context has no activity stack.
                 context.PackageManager.GetPackageInfo(@"com.android.vending", PackageInfoFlags.Activities);
                 Intent intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(url));
+                intent.AddFlags(ActivityFlags.NewTask);
                 context.StartActivity(intent);
             }
-            catch (PackageManager.NameNotFoundException)
+            catch (Exception e) when (e is PackageManager.NameNotFoundException || e is ActivityNotFoundException)
             {
-            }
-            catch (ActivityNotFoundException)
-            {
-                // Only reached when the market intent has no handler; launched as a new task
-                // because the application context has no activity stack.
                 var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(@"https://play.google.com/store/apps/details?id=com.brinedex.PelriZa"));
                 intent.AddFlags(ActivityFlags.NewTask | ActivityFlags.ResetTaskIfNeeded);
                 context.StartActivity(intent);

@@ -10,6 +10,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using static Android.App.Application;
 
+[assembly: ExportRenderer(typeof(Picker), typeof(CustomPickerRenderer))]
 namespace PelriZa.Droid
 {
     /// <summary>

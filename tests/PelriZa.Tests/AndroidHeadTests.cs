@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.OS;
+using PelriZa.Droid;
+using PelriZa.Host;
+using PelriZa.Shared;
+using PelriZa.Views;
+using Plugin.BLE.Simulation;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace PelriZa.Tests
+{
+    /// <summary>
+    /// The Android head as the launcher starts it: MainActivity's lifecycle on the Android stand-in,
+    /// then the platform services App gets from it. The app and the phone are process-wide, so
+    /// every class that starts the app shares the "App" collection.
+    /// </summary>
+    [Collection("App")]
+    public class AndroidHeadTests
+    {
+        static readonly Lazy<MainActivity> activity = new Lazy<MainActivity>(() =>
+        {
+            Preferences.StorePath = Path.Combine(Path.GetTempPath(), "PelriZa.Tests." + Guid.NewGuid() + ".txt");
+            return Launcher.Start();
+        });
+
+        [Fact]
+        public void StartShowsTheMenuAndHomeWithAppServicesSet()
+        {
+            string screen = null;
+            Phone.Run(() => screen = activity.Value.Platform.Render());
+
+            Assert.IsType<HomePage>(activity.Value.Platform.CurrentPage);
+            Assert.IsType<MenuItemsPage>(((FlyoutPage)Xamarin.Forms.Application.Current.MainPage).Flyout);
+            Assert.Contains("CALIBRATE TRAINER", screen);
+            Assert.IsType<BootloaderCommand>(App.BootloaderCommand);
+            Assert.IsType<AppRating>(App.AppRating);
+            Assert.IsType<LogService>(App.AppLogging);
+            Assert.NotNull(App.LocationServiceDetector);
+            Assert.Equal("1.0", App.VersionAndBuild.VersionNumber());
+        }
+
+        [Theory]
+        [InlineData(true, "market://details?id=com.brinedex.PelriZa")]
+        [InlineData(false, "https://play.google.com/store/apps/details?id=com.brinedex.PelriZa")]
+        public void RatingOpensTheStoreOrWithoutItTheWebPageAsANewTask(bool storeInstalled, string expected)
+        {
+            _ = activity.Value;
+            Intent opened = null;
+            EventHandler<Intent> started = (sender, intent) => opened = intent;
+            Phone.ActivityStarted += started;
+            if (!storeInstalled)
+                Phone.InstalledPackages.Remove(Phone.StorePackage);
+            try
+            {
+                App.AppRating.RateApp();
+            }
+            finally
+            {
+                Phone.ActivityStarted -= started;
+                Phone.InstalledPackages.Add(Phone.StorePackage);
+            }
+
+            Assert.Equal(expected, opened.Data.ToString());
+            Assert.True(opened.Flags.HasFlag(ActivityFlags.NewTask));
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void LocationDetectorReadsThePhonesLocationSwitch(bool enabled)
+        {
+            _ = activity.Value;
+            Phone.LocationEnabled = enabled;
+            try
+            {
+                Assert.Equal(enabled, App.LocationServiceDetector.IsEnabled());
+            }
+            finally
+            {
+                Phone.LocationEnabled = true;
+            }
+        }
+
+        [Fact]
+        public async Task BootloaderEntrySendsTheKeyAndReturnsTheAddress()
+        {
+            _ = activity.Value;
+            var trainer = Simulator.Trainers.First(t => !t.InBootloader);
+            try
+            {
+                var address = await App.BootloaderCommand.Enter(trainer.Address);
+
+                Assert.Equal(trainer.Address.ToByteArray(), address);
+                Assert.True(trainer.InBootloader);
+            }
+            finally
+            {
+                trainer.LeaveBootloader();
+            }
+        }
+    }
+}
