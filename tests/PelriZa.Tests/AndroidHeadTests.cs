@@ -1,15 +1,12 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.OS;
 using PelriZa.Droid;
-using PelriZa.Host;
 using PelriZa.Shared;
 using PelriZa.Views;
 using Plugin.BLE.Simulation;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
 
@@ -17,25 +14,25 @@ namespace PelriZa.Tests
 {
     /// <summary>
     /// The Android head as the launcher starts it: MainActivity's lifecycle on the Android stand-in,
-    /// then the platform services App gets from it. The app and the phone are process-wide, so
-    /// every class that starts the app shares the "App" collection.
+    /// then the platform services App gets from it.
     /// </summary>
     [Collection("App")]
     public class AndroidHeadTests
     {
-        static readonly Lazy<MainActivity> activity = new Lazy<MainActivity>(() =>
+        readonly MainActivity activity;
+
+        public AndroidHeadTests(AppFixture app)
         {
-            Preferences.StorePath = Path.Combine(Path.GetTempPath(), "PelriZa.Tests." + Guid.NewGuid() + ".txt");
-            return Launcher.Start();
-        });
+            activity = app.Activity;
+        }
 
         [Fact]
         public void StartShowsTheMenuAndHomeWithAppServicesSet()
         {
             string screen = null;
-            Phone.Run(() => screen = activity.Value.Platform.Render());
+            Phone.Run(() => screen = activity.Platform.Render());
 
-            Assert.IsType<HomePage>(activity.Value.Platform.CurrentPage);
+            Assert.IsType<HomePage>(activity.Platform.CurrentPage);
             Assert.IsType<MenuItemsPage>(((FlyoutPage)Xamarin.Forms.Application.Current.MainPage).Flyout);
             Assert.Contains("CALIBRATE TRAINER", screen);
             Assert.IsType<BootloaderCommand>(App.BootloaderCommand);
@@ -50,7 +47,6 @@ namespace PelriZa.Tests
         [InlineData(false, "https://play.google.com/store/apps/details?id=com.brinedex.PelriZa")]
         public void RatingOpensTheStoreOrWithoutItTheWebPageAsANewTask(bool storeInstalled, string expected)
         {
-            _ = activity.Value;
             Intent opened = null;
             EventHandler<Intent> started = (sender, intent) => opened = intent;
             Phone.ActivityStarted += started;
@@ -75,7 +71,6 @@ namespace PelriZa.Tests
         [InlineData(false)]
         public void LocationDetectorReadsThePhonesLocationSwitch(bool enabled)
         {
-            _ = activity.Value;
             Phone.LocationEnabled = enabled;
             try
             {
@@ -90,7 +85,6 @@ namespace PelriZa.Tests
         [Fact]
         public async Task BootloaderEntrySendsTheKeyAndReturnsTheAddress()
         {
-            _ = activity.Value;
             var trainer = Simulator.Trainers.First(t => !t.InBootloader);
             try
             {
