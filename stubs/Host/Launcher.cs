@@ -30,9 +30,11 @@ World around the phone:
   rider W RPM KMH        the rider's power, cadence and speed (on every trainer)
   location on|off        the phone's location switch
   bluetooth on|off       the phone's Bluetooth switch
-  permission grant|deny  how the permission dialog is answered (grant at first)
+  permission grant|deny  how the permission dialog is answered (grant at first);
+                         deny also withdraws the permission, as the app's settings screen does
   store on|off           whether the store app is installed
 Launcher:
+  restart                close the app and start it again (the phone keeps its settings)
   show, wait SECONDS, help, quit";
 
         /// <summary>Starts MainActivity on the main thread as the phone does: OnCreate, OnStart, OnResume.</summary>
@@ -59,6 +61,7 @@ Launcher:
                 Environment.Exit(1);
             };
             Phone.ActivityStarted += (sender, intent) => Console.WriteLine("-> opened " + intent);
+            PermissionDialog.AppSettingsOpened += (sender, e) => Console.WriteLine("-> opened the app's settings screen");
             Share.Requested += (sender, request) => Console.WriteLine("-> shared \"" + request.Title + "\": " + request.File.FullPath
                 + (File.Exists(request.File.FullPath) ? " (" + new FileInfo(request.File.FullPath).Length + " bytes)" : " (no such file)"));
             PermissionDialog.Answer = permission =>
@@ -102,12 +105,22 @@ Launcher:
                         break;
                     case "location": Phone.LocationEnabled = on; break;
                     case "bluetooth": Simulator.BluetoothOn = on; break;
-                    case "permission": answer = words.ElementAtOrDefault(1) == "deny" ? PermissionStatus.Denied : PermissionStatus.Granted; break;
+                    case "permission":
+                        answer = words.ElementAtOrDefault(1) == "deny" ? PermissionStatus.Denied : PermissionStatus.Granted;
+                        if (answer == PermissionStatus.Denied)
+                            lock (PermissionDialog.Statuses)
+                                PermissionDialog.Statuses.Clear();
+                        break;
                     case "store":
                         if (on)
                             Phone.InstalledPackages.Add(Phone.StorePackage);
                         else
                             Phone.InstalledPackages.Remove(Phone.StorePackage);
+                        break;
+                    case "restart":
+                        Phone.Run(activity.Finish);
+                        Phone.WaitUntilIdle(TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(5));
+                        activity = Start();
                         break;
                     case "wait": System.Threading.Thread.Sleep(TimeSpan.FromSeconds(Number(words))); break;
                     case "show": break;

@@ -105,7 +105,6 @@ namespace Plugin.BLE.Abstractions.EventArgs
 
     public class DeviceErrorEventArgs : DeviceEventArgs
     {
-        public string ErrorMessage { get; set; }
     }
 
     public class CharacteristicUpdatedEventArgs : System.EventArgs
@@ -123,13 +122,8 @@ namespace Plugin.BLE.Abstractions.Exceptions
 {
     public class DeviceConnectionException : Exception
     {
-        public DeviceConnectionException(Guid deviceId, string deviceName, string message) : base(message)
+        public DeviceConnectionException(string message) : base(message)
         {
-            DeviceId = deviceId;
-            DeviceName = deviceName;
         }
-
-        public Guid DeviceId { get; }
-        public string DeviceName { get; }
     }
 }

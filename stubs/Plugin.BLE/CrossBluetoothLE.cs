@@ -115,7 +115,7 @@ namespace Plugin.BLE
             if (target.State == DeviceState.Connected)
                 return Task.CompletedTask;
             if (!Simulator.BluetoothOn || !target.Trainer.IsAdvertisingAt(target.Id))
-                throw new DeviceConnectionException(target.Id, target.Name, "The device could not be reached.");
+                throw new DeviceConnectionException("The device could not be reached.");
             target.Trainer.Connect(target);
             return Task.CompletedTask;
         }
@@ -140,7 +140,7 @@ namespace Plugin.BLE
         /// <summary>Called when the trainer or the radio drops the link.</summary>
         internal void OnConnectionLost(Device device)
         {
-            DeviceConnectionLost?.Invoke(this, new DeviceErrorEventArgs { Device = device, ErrorMessage = "The link was lost." });
+            DeviceConnectionLost?.Invoke(this, new DeviceErrorEventArgs { Device = device });
         }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the Android screen a Forms app is drawn on, as text: the page in front (its title,
-// labels, entries, pickers, check boxes, switches, buttons, list rows and images by file name),
-// numbered touch targets, the menu, and open alerts and action sheets. Touches go to the elements
-// as the Android renderers pass them on. Every member runs on the phone's main thread.
+// labels, entries, pickers, check boxes, switches, buttons, list rows and images by file name;
+// nothing hidden or fully transparent), numbered touch targets, the menu, and open alerts and
+// action sheets. Touches go to the elements as the Android renderers pass them on. Every member
+// runs on the phone's main thread.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -99,7 +100,7 @@ namespace Xamarin.Forms.Platform.Android
             switch (element)
             {
                 case null:
-                case VisualElement hidden when !hidden.IsVisible:
+                case VisualElement hidden when !hidden.IsVisible || hidden.Opacity == 0:
                     break;
                 case Label label:
                     var text = label.FormattedText != null ? string.Concat(label.FormattedText.Spans.Select(s => s.Text)) : label.Text;

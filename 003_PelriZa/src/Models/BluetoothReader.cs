@@ -24,7 +24,8 @@ namespace PelriZa.Models
     /// - a user (ICUser rows 0-5) or bike (ICBikeMemoryMap rows 0-7) is saved by writing each row to
     ///   its slot as "slot 12 row" followed by the row's 16 bytes; the trainer stores it and answers
     ///   with the row as stored (index = row), and the save succeeds when every row comes back as
-    ///   sent. Deleting writes every row as UNITIALIZED;
+    ///   sent. Deleting writes every row as UNITIALIZED; deleting a user also deletes its bikes, as
+    ///   the profile page says;
     /// - UsedBikeIndexes is message 0 of GetValidBikeIndexesCommand; GetProfileBikeIndexes keeps the
     ///   slots whose user in message 1 is the profile;
     /// - DeviceInformation adds the status frame 02 10 00×8, answered with: control mode (0 "Idle",
@@ -166,6 +167,11 @@ namespace PelriZa.Models
 
         public async Task<DeleteResponse> DeleteUserProfile(UserProfile profile)
         {
+            foreach (var bike in await GetProfileBikeIndexes(profile.Index))
+            {
+                if (!await WriteSlot(bike, UnsetRows(ICBikeMemoryMap.RowCount), "Deleting bike"))
+                    return new DeleteResponse { Success = false };
+            }
             return new DeleteResponse { Success = await WriteSlot(profile.Index, UnsetRows(ICUser.RowCount), "Deleting user") };
         }
 

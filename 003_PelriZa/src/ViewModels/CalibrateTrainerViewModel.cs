@@ -23,11 +23,14 @@ namespace PelriZa.ViewModels
         /// Below this the trainer counts as stopped, which ends the coast.
         /// </summary>
         private const float StoppedSpeed = 1;
-        private const int CountdownSeconds = 20;
+        /// <summary>
+        /// How long the rider holds the speed before coasting.
+        /// </summary>
+        internal static int CountdownSeconds { get; set; } = 20;
         /// <summary>
         /// How long the rider has to reach the speed window, and again to coast to a stop.
         /// </summary>
-        private static readonly TimeSpan SpeedWait = TimeSpan.FromSeconds(60);
+        internal static TimeSpan SpeedWait { get; set; } = TimeSpan.FromSeconds(60);
         private const double MilesPerKilometre = 0.621371;
 
         public event EventHandler<string> TestFailed;
@@ -135,7 +138,7 @@ namespace PelriZa.ViewModels
                 CurrentCalibrationText = "Your current rolldown time (in seconds) is :";
                 ShowCurrentCalibrationValue = true;
 
-                if (!await new EnterCalibrationCommand(controlPoint, Command_CommunicationUpdate, Command_ProgressUpdate).Execute())
+                if (!await new EnterCalibrationCommand(controlPoint, Command_CommunicationUpdate, null).Execute())
                 {
                     Fail("Your trainer did not enter calibration mode.");
                     return;
@@ -211,7 +214,7 @@ namespace PelriZa.ViewModels
 
         private async Task<decimal> ReadRolldownSeconds(ICharacteristic controlPoint)
         {
-            return await new GetCalibrationValue(controlPoint, Command_CommunicationUpdate, Command_ProgressUpdate).Execute() / 1000m;
+            return await new GetCalibrationValue(controlPoint, Command_CommunicationUpdate, null).Execute() / 1000m;
         }
 
         private void Fail(string reason)
@@ -227,8 +230,10 @@ namespace PelriZa.ViewModels
         /// </summary>
         private async Task<bool> WaitForSpeed(Func<float, bool> wanted, CancellationToken token)
         {
-            _speedReached = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            // The new wish goes in before the new task, so a reading between the two cannot
+            // complete it against the previous wish.
             _wantedSpeed = wanted;
+            _speedReached = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             if (wanted(_speed))
             {
                 return true;
@@ -256,13 +261,6 @@ namespace PelriZa.ViewModels
         private void Command_CommunicationUpdate(object sender, string message)
         {
             CurrentTask = message;
-        }
-
-        /// <summary>
-        /// The page shows no progress for these one-frame commands.
-        /// </summary>
-        private void Command_ProgressUpdate(object sender, decimal progress)
-        {
         }
     }
 }

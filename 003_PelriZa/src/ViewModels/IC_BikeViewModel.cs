@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -151,23 +152,22 @@ namespace PelriZa.ViewModels
         {
             SetEdited(ref _frontCogConfiguration, cogs, nameof(FrontCogConfiguration));
             OnPropertyChanged(nameof(FrontCogCount));
+            // A startup gear on a removed cog moves to the last cog left. Replacing the gears clears
+            // the picker's selection (and through it the startup gear), so it is put back and shown.
+            int startup = Math.Min(StartupFrontIndex, cogs.Length - 1);
             FrontGears = Gears(cogs);
-            // A startup gear on a removed cog moves to the last cog left.
-            if (StartupFrontIndex >= cogs.Length)
-            {
-                StartupFrontIndex = cogs.Length - 1;
-            }
+            _startupFrontIndex = startup;
+            OnPropertyChanged(nameof(StartupFrontIndex));
         }
 
         public void UpdateRearCogs(int[] cogs)
         {
             SetEdited(ref _rearCogConfiguration, cogs, nameof(RearCogConfiguration));
             OnPropertyChanged(nameof(RearCogCount));
+            int startup = Math.Min(StartupRearIndex, cogs.Length - 1);
             RearGears = Gears(cogs);
-            if (StartupRearIndex >= cogs.Length)
-            {
-                StartupRearIndex = cogs.Length - 1;
-            }
+            _startupRearIndex = startup;
+            OnPropertyChanged(nameof(StartupRearIndex));
         }
 
         public async Task<SaveResponse> SaveBike()

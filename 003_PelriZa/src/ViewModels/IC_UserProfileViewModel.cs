@@ -78,7 +78,7 @@ namespace PelriZa.ViewModels
         public int Index
         {
             get { return _profile.Index; }
-            set { _profile.Index = value; OnPropertyChanged(nameof(Index)); }
+            set { _profile.Index = value; }
         }
         public string Name { get => _name; set => SetEdited(ref _name, value, nameof(Name)); }
         public int LedColor { get => _ledColor; set => SetEdited(ref _ledColor, value, nameof(LedColor)); }
@@ -150,7 +150,6 @@ namespace PelriZa.ViewModels
                 StartOfDrivetrainDuration = _profile.BeginningDrivetrainDuration;
                 EndOfDrivetrainFrequency = _profile.EndingDrivetrainFrequency;
                 EndOfDrivetrainDuration = _profile.EndingDrivetrainDuration;
-                OnPropertyChanged(nameof(Index));
                 DisplayDeleteProfile = onDevice;
                 IsDirty = false;
             });

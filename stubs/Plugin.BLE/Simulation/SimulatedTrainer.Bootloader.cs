@@ -11,17 +11,19 @@ namespace Plugin.BLE.Simulation
     /// <summary>
     /// Each write to the bootloader point is a header byte (bit 7: an answer is expected, bits 0-4:
     /// the payload length) and its payload; writes without bit 7 are the first pieces of a longer
-    /// frame. Each frame is answered with ACK 0x79, or NACK 0x1F when it is not understood, out of
-    /// range or its XOR checksum is wrong. A frame is 7F (init), or a command and its complement
-    /// (44 BB extended erase, 31 CE write memory, 21 DE go), then that command's argument frame,
-    /// which ends in the XOR of its other bytes: for erase the page count less one and the page
-    /// numbers (2 bytes each, big-endian), for write and go a 4-byte big-endian address; write then
-    /// takes a data frame: the byte count less one, the bytes, their XOR with the count.
+    /// frame. A write carries at most 20 bytes (the payload of the default ATT MTU of 23); a longer
+    /// one is refused. Each frame is answered with ACK 0x79, or NACK 0x1F when it is not
+    /// understood, out of range or its XOR checksum is wrong. A frame is 7F (init), or a command
+    /// and its complement (44 BB extended erase, 31 CE write memory, 21 DE go), then that
+    /// command's argument frame, which ends in the XOR of its other bytes: for erase the page count
+    /// less one and the page numbers (2 bytes each, big-endian), for write and go a 4-byte
+    /// big-endian address; write then takes a data frame: the byte count less one, the bytes, their
+    /// XOR with the count.
     /// The flash is an STM32F051's: 64 KB at 0x08000000 in 1 KB pages, erased (0xFF) at first.
     /// After go the trainer reports as its firmware revision the ASCII text that follows "FWREV="
     /// in its flash, up to a 0 byte (the placeholder images shipped with the app begin with it;
-    /// without it the revision stays), and half a second later, as a unit restarts, it leaves
-    /// bootloader mode.
+    /// without it the revision stays), and it restarts, leaving bootloader mode, as soon as the app
+    /// has closed the link (the app does so right after go), or half a second later at most.
     /// </summary>
     public partial class SimulatedTrainer
     {
@@ -46,6 +48,8 @@ namespace Plugin.BLE.Simulation
 
         partial void OnBootloaderPointWritten(byte[] value)
         {
+            if (value.Length > 20)
+                throw new InvalidOperationException("A write carries at most 20 bytes.");
             pieces.AddRange(value.Skip(1));
             if ((value[0] & 0x80) == 0)
                 return;
@@ -61,7 +65,13 @@ namespace Plugin.BLE.Simulation
             int tag = flashText.IndexOf("FWREV=");
             if (tag >= 0)
                 FirmwareRevision = flashText.Substring(tag + 6).Split('\0')[0];
-            Task.Delay(500).ContinueWith(_ => LeaveBootloader());
+            var latest = DateTime.Now.AddMilliseconds(500);
+            Task.Run(async () =>
+            {
+                while (IsConnected && DateTime.Now < latest)
+                    await Task.Delay(5);
+                LeaveBootloader();
+            });
         }
 
         /// <summary>Carries out one frame and tells whether it is accepted; a valid go sets started.</summary>

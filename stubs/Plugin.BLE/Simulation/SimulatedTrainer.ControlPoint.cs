@@ -18,8 +18,8 @@ namespace Plugin.BLE.Simulation
     /// - s 12 r: index r, row r of slot s; s 12 r + 16 bytes: stores them as row r, then the same answer.
     /// Control (byte 1 = 0x10, 10 bytes; the answer's index is the request's byte 0):
     /// - 00 10 01 lo hi: target watts (at most 2000), which the rider's power then follows;
-    ///   00 10 04: enter calibration. Answer: accepted (1/0), current user, target watts lo hi,
-    ///   1 while a control mode is in force;
+    ///   00 10 04: enter calibration, refused while the wheel turns (Speed above 0). Answer:
+    ///   accepted (1/0), current user, target watts lo hi, 1 while a control mode is in force;
     /// - 01 10: the same answer for the state as it is;
     /// - 02 10: control mode (0 idle, 1 target watts, 4 calibration), PhysicalConnections,
     ///   HoursOfUse lo hi, AntId lo hi;
@@ -111,7 +111,7 @@ namespace Plugin.BLE.Simulation
             {
                 case 0x00:
                     var watts = frame[3] | frame[4] << 8;
-                    var accepted = (frame[2] == 1 && watts <= MaxWatts) || frame[2] == 4;
+                    var accepted = (frame[2] == 1 && watts <= MaxWatts) || (frame[2] == 4 && Speed == 0);
                     if (accepted)
                     {
                         ControlMode = frame[2];
