@@ -63,6 +63,41 @@ namespace PelriZa.Tests
             }
         }
 
+        [Fact]
+        public void AnIndoorCycleOutOfReachShowsTheMessageAfterTheConnectTimeOutAndIsScannedAgain()
+        {
+            try
+            {
+                Menu("SETTINGS");
+                Tap("Indoor Bike");
+                Menu("HOME");
+                Tap("Indoor Bike (image icon_bike.png)");
+                WaitFor(() => Shows(cycle.Name));
+                Simulator.BluetoothOn = false;
+                var clock = Stopwatch.StartNew();
+                Tap(cycle.Name);
+                WaitFor(() => Shows("We couldn't find your device."), 25);
+                Assert.True(clock.Elapsed > TimeSpan.FromSeconds(19));
+                WaitFor(() => Shows("Bluetooth isn't on"));
+
+                // The connect abandoned at the time-out opens nothing once the cycle is back in reach.
+                Simulator.BluetoothOn = true;
+                WaitFor(() => !Shows("Bluetooth isn't on"));
+                Assert.IsType<ItemsPage>(activity.Platform.CurrentPage);
+                string error = null;
+                Phone.Run(() => error = activity.Platform.Refresh());
+                Assert.Null(error);
+                WaitFor(() => Shows(cycle.Name));
+                Tap(cycle.Name);
+                WaitFor(() => activity.Platform.CurrentPage is IC_HomePage);
+            }
+            finally
+            {
+                App.DisplayICApp = false;
+                Menu("HOME");
+            }
+        }
+
         [Theory]
         [InlineData(new int[0], 0)]
         [InlineData(new[] { 0, 2 }, 1)]
@@ -333,11 +368,11 @@ namespace PelriZa.Tests
         }
 
         /// <summary>Waits for a state of the app, checked on the main thread between two of its tasks.</summary>
-        static void WaitFor(Func<bool> done)
+        static void WaitFor(Func<bool> done, int seconds = 10)
         {
             var clock = Stopwatch.StartNew();
             var reached = false;
-            while (!reached && clock.Elapsed < TimeSpan.FromSeconds(10))
+            while (!reached && clock.Elapsed < TimeSpan.FromSeconds(seconds))
             {
                 Thread.Sleep(20);
                 Phone.Run(() => reached = done());

@@ -20,7 +20,11 @@ namespace PelriZa.Models
     /// <summary>
     /// The app's one connection to the selected trainer (SetDeviceAddress, then ConnectToDevice;
     /// a command reconnects when the link is down), through BluetoothRepository and the
-    /// TalroDorCommands, one command at a time. What the commands leave open is done this way:
+    /// TalroDorCommands, one command at a time. ConnectToDevice tries again every
+    /// ConnectRetryPause until it has the trainer, so its caller times it out (ItemsPage after
+    /// 20 s); Disconnect ends every connect in progress with an OperationCanceledException, so an
+    /// abandoned caller goes no further. A command's reconnect tries once and throws when the
+    /// trainer is not found. What the commands leave open is done this way:
     /// - a user (ICUser rows 0-5) or bike (ICBikeMemoryMap rows 0-7) is saved by writing each row to
     ///   its slot as "slot 12 row" followed by the row's 16 bytes; the trainer stores it and answers
     ///   with the row as stored (index = row), and the save succeeds when every row comes back as
@@ -43,6 +47,11 @@ namespace PelriZa.Models
         /// </summary>
         public const double WheelCircumference = 2.096;
 
+        /// <summary>
+        /// The pause between two tries of ConnectToDevice, so that a radio that is off does not spin.
+        /// </summary>
+        private static readonly TimeSpan ConnectRetryPause = TimeSpan.FromSeconds(1);
+
         private static readonly Dictionary<int, string> OperationalStates = new Dictionary<int, string>
         {
             { 0, "Idle" }, { 1, "ERG mode" }, { 4, "Calibrating" }
@@ -53,6 +62,7 @@ namespace PelriZa.Models
         private readonly SemaphoreSlim commandGate = new SemaphoreSlim(1, 1);
         private readonly EventHandler<string> communicate;
         private readonly EventHandler<decimal> progress;
+        private CancellationTokenSource connecting = new CancellationTokenSource();
         private Guid deviceAddress;
         private IDevice device;
         private ICharacteristic measurement;
@@ -85,21 +95,23 @@ namespace PelriZa.Models
             this.deviceAddress = deviceAddress;
         }
 
+        /// <summary>
+        /// Tries until a device is found (see the class comment); false when it has no trainer service.
+        /// </summary>
         public async Task<bool> ConnectToDevice()
         {
-            ControlPoint = null;
-            device = await repository.ConnectToDevice(deviceAddress, new Guid[] { BluetoothIdentifiers.talrodorService });
-            if (device == null)
-                return false;
-            var service = await repository.GetServiceOnDevice(device, BluetoothIdentifiers.talrodorService, "Locating trainer service");
-            if (service == null)
-                return false;
-            ControlPoint = await repository.GetCharacteristicOnService(service, BluetoothIdentifiers.controlPoint, null, "Locating control point");
-            return true;
+            var cancel = connecting.Token;
+            bool connected;
+            while (!(connected = await TryConnect()) && device == null)
+                await Task.Delay(ConnectRetryPause, cancel);
+            cancel.ThrowIfCancellationRequested();
+            return connected;
         }
 
         public async Task<bool> Disconnect()
         {
+            connecting.Cancel();
+            connecting = new CancellationTokenSource();
             StopMonitoringWatts();
             ControlPoint = null;
             if (device != null)
@@ -360,11 +372,27 @@ namespace PelriZa.Models
             }
         }
 
+        /// <summary>
+        /// One try: false when no device, or no trainer service on it, is found.
+        /// </summary>
+        private async Task<bool> TryConnect()
+        {
+            ControlPoint = null;
+            device = await repository.ConnectToDevice(deviceAddress, new Guid[] { BluetoothIdentifiers.talrodorService });
+            if (device == null)
+                return false;
+            var service = await repository.GetServiceOnDevice(device, BluetoothIdentifiers.talrodorService, "Locating trainer service");
+            if (service == null)
+                return false;
+            ControlPoint = await repository.GetCharacteristicOnService(service, BluetoothIdentifiers.controlPoint, null, "Locating control point");
+            return true;
+        }
+
         private async Task EnsureConnected()
         {
             if (ControlPoint != null && device.State == DeviceState.Connected)
                 return;
-            if (!await ConnectToDevice())
+            if (!await TryConnect())
                 throw new InvalidOperationException("The trainer could not be reached.");
         }
 

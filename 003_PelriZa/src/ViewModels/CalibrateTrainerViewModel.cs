@@ -132,6 +132,8 @@ namespace PelriZa.ViewModels
                     Fail("We couldn't connect to your trainer.");
                     return;
                 }
+                // A page left while connecting has cancelled the run: it goes no further.
+                token.ThrowIfCancellationRequested();
                 var controlPoint = ((BluetoothReader)_controls).ControlPoint;
 
                 CurrentCalibrationValue = await ReadRolldownSeconds(controlPoint);

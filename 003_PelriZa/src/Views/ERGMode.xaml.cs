@@ -38,7 +38,16 @@ namespace PelriZa.Views
             base.OnAppearing();
             status.Text = "Connecting to your trainer";
             controls.SetDeviceAddress(_selectedDevice.Address);
-            bool connected = await controls.ConnectToDevice();
+            bool connected;
+            try
+            {
+                connected = await controls.ConnectToDevice();
+            }
+            catch (OperationCanceledException)
+            {
+                // The page was left while connecting, and its Disconnect ended the attempt.
+                return;
+            }
             status.Text = connected ? "Choose a level" : "We couldn't connect to your trainer.";
             foreach (var button in levelButtons)
             {
