@@ -40,6 +40,8 @@ Launcher:
         /// <summary>Starts MainActivity on the main thread as the phone does: OnCreate, OnStart, OnResume.</summary>
         public static MainActivity Start()
         {
+            // The app's data folder, which a phone always has, holds its settings and its log.
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
             MainActivity activity = null;
             Phone.Run(() =>
             {
@@ -97,11 +99,7 @@ Launcher:
                             error = "rider W RPM KMH, e.g. rider 200 90 30";
                         else
                             foreach (var trainer in Simulator.Trainers)
-                            {
-                                trainer.Power = (int)values[0];
-                                trainer.Cadence = (int)values[1];
-                                trainer.Speed = values[2];
-                            }
+                                trainer.Ride((int)values[0], (int)values[1], values[2]);
                         break;
                     case "location": Phone.LocationEnabled = on; break;
                     case "bluetooth": Simulator.BluetoothOn = on; break;

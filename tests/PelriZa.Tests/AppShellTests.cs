@@ -154,7 +154,7 @@ namespace PelriZa.Tests
         }
 
         [Fact]
-        public async Task CalibrationRefusedWhileTheWheelTurnsIsRedoneToTheNewRolldownTime()
+        public async Task CalibrationRefusedWhileTheWheelTurnsIsRedoneToTheRolldownTimeOfTheCoast()
         {
             var trainer = Simulator.Trainers[1];
             var calibration = Calibration(trainer, 30);
@@ -169,8 +169,6 @@ namespace PelriZa.Tests
             {
                 if (e.PropertyName == nameof(calibration.CurrentSpeedDisplay))
                     speeds.Add(calibration.CurrentSpeedDisplay);
-                if (e.PropertyName == nameof(calibration.CurrentTask) && calibration.CurrentTask == "Stop pedaling and coast")
-                    trainer.RolldownTime = 7480;
             };
             trainer.Speed = 12;
 
@@ -184,7 +182,8 @@ namespace PelriZa.Tests
             Assert.True(succeeded, failure);
             Assert.Contains(speeds, speed => Math.Abs(double.Parse(speed.Split(' ')[0], CultureInfo.InvariantCulture) - 30) < 0.5);
             Assert.Equal(7.25m, calibration.CurrentCalibrationValue);
-            Assert.Equal(7.48m, calibration.NewCalibrationValue);
+            Assert.InRange(calibration.NewCalibrationValue, (decimal)Coast.TotalSeconds, decimal.MaxValue);
+            Assert.NotEqual(7.25m, calibration.NewCalibrationValue);
             Assert.True(calibration.ShowNewCalibrationValue);
             Assert.False(trainer.IsConnected);
         }
@@ -229,6 +228,15 @@ namespace PelriZa.Tests
                 Until("Target: " + levels[level - 1] + " Watts");
                 Assert.Equal(levels[level - 1], trainer.TargetWatts);
             }
+
+            // Out of reach, a level tap shows the failure and the app keeps running.
+            Simulator.BluetoothOn = false;
+            Tap("Level 4:");
+            Until("We couldn't reach your trainer.");
+            Simulator.BluetoothOn = true;
+            Tap("Level 4:");
+            Until("Target: " + levels[3] + " Watts");
+            Assert.Equal(levels[3], trainer.TargetWatts);
         }
 
         [Theory]
@@ -324,9 +332,13 @@ namespace PelriZa.Tests
             }
         }
 
+        /// <summary>How long the rider of Calibration coasts before the wheel stops.</summary>
+        static readonly TimeSpan Coast = TimeSpan.FromSeconds(1.5);
+
         /// <summary>
-        /// A calibration of the trainer as the page starts it, with a rider who pedals at kmh when
-        /// asked to and stops when asked to coast; 7.25 s is the trainer's last rolldown time.
+        /// A calibration of the trainer as the page starts it, with a rider who pushes at kmh when
+        /// asked to and, asked to coast, stops pushing until the wheel stops after Coast; 7.25 s is
+        /// the trainer's last rolldown time.
         /// </summary>
         CalibrateTrainerViewModel Calibration(SimulatedTrainer trainer, double kmh)
         {
@@ -341,9 +353,13 @@ namespace PelriZa.Tests
                 if (e.PropertyName != nameof(calibration.CurrentTask))
                     return;
                 if (calibration.CurrentTask.StartsWith("Bring your speed up"))
-                    trainer.Speed = kmh;
+                    trainer.Ride(150, 90, kmh);
                 if (calibration.CurrentTask == "Stop pedaling and coast")
-                    trainer.Speed = 0;
+                {
+                    trainer.Ride(0, 0, kmh);
+                    // A little over Coast: the timer's ticks are coarser than the trainer's clock.
+                    Task.Delay(Coast + TimeSpan.FromMilliseconds(20)).ContinueWith(coasted => trainer.Speed = 0);
+                }
             };
             return calibration;
         }

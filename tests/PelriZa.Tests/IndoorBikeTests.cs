@@ -98,6 +98,34 @@ namespace PelriZa.Tests
             }
         }
 
+        [Fact]
+        public void ARefreshAfterAScanRefusedWithBluetoothOffStillListsOnlyIndoorCycles()
+        {
+            var other = Simulator.Trainers.First(t => t != cycle);
+            Simulator.BluetoothOn = false;
+            try
+            {
+                Menu("SETTINGS");
+                Tap("Indoor Bike");
+                Menu("HOME");
+                Tap("Indoor Bike (image icon_bike.png)");
+                WaitFor(() => Shows("Bluetooth isn't on"));
+                Simulator.BluetoothOn = true;
+                WaitFor(() => !Shows("Bluetooth isn't on"));
+                string error = null;
+                Phone.Run(() => error = activity.Platform.Refresh());
+                Assert.Null(error);
+
+                WaitFor(() => Shows(cycle.Name));
+                Assert.False(Shows(other.Name));
+            }
+            finally
+            {
+                App.DisplayICApp = false;
+                Menu("HOME");
+            }
+        }
+
         [Theory]
         [InlineData(new int[0], 0)]
         [InlineData(new[] { 0, 2 }, 1)]

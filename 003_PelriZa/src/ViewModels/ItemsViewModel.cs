@@ -29,8 +29,8 @@ namespace PelriZa.ViewModels
         private ICommand _startScanningCommand;
 
         /// <summary>
-        /// This passes the names stored by the last StartScanning call, which are null until a call
-        /// reaches that assignment.
+        /// This passes the names stored by the last StartScanning call, which are null until the
+        /// first call.
         /// </summary>
         public ICommand StartScanningCommand => _startScanningCommand ?? (_startScanningCommand = new Command(async () => await StartScanning(_requiredNames), () => true));
 
@@ -114,15 +114,16 @@ namespace PelriZa.ViewModels
         string[] _requiredNames;
         public async Task<bool> StartScanning(string[] requiredNames = null)
         {
-            // The availability check runs before anything else. On failure the list is emptied and
+            // The names are kept first, so a refresh after a refused scan filters by them too.
+            // The availability check runs before the scan. On failure the list is emptied and
             // false is returned, and that check has already shown its own three-second hint.
+            _requiredNames = requiredNames;
             if (!(await CheckBluetoothAvailability()))
             {
                 Devices.Clear();
                 IsScanning = false;
                 return false;
             }
-            _requiredNames = requiredNames;
             // A call made while a scan is in progress stops that scan and starts no new one, so
             // the start command acts as a toggle.
             if (IsScanning)

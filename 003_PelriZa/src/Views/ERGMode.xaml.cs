@@ -64,8 +64,15 @@ namespace PelriZa.Views
         async void Level_Clicked(object sender, EventArgs e)
         {
             int watts = levelWatts[Array.IndexOf(levelButtons, sender)];
-            await ride.RequestWatts(watts);
-            status.Text = $"Target: {watts} Watts";
+            try
+            {
+                await ride.RequestWatts(watts);
+                status.Text = $"Target: {watts} Watts";
+            }
+            catch (Exception)
+            {
+                status.Text = "We couldn't reach your trainer.";
+            }
         }
     }
 }

@@ -18,7 +18,8 @@ namespace Plugin.BLE.Simulation
     /// - s 12 r: index r, row r of slot s; s 12 r + 16 bytes: stores them as row r, then the same answer.
     /// Control (byte 1 = 0x10, 10 bytes; the answer's index is the request's byte 0):
     /// - 00 10 01 lo hi: target watts (at most 2000), which the rider's power then follows;
-    ///   00 10 04: enter calibration, refused while the wheel turns (Speed above 0). Answer:
+    ///   00 10 04: enter calibration (the rolldown is measured as Ride says), refused while the
+    ///   wheel turns (Speed above 0). Answer:
     ///   accepted (1/0), current user, target watts lo hi, 1 while a control mode is in force;
     /// - 01 10: the same answer for the state as it is;
     /// - 02 10: control mode (0 idle, 1 target watts, 4 calibration), PhysicalConnections,
@@ -49,6 +50,39 @@ namespace Plugin.BLE.Simulation
         public int AntId { get; set; }
         /// <summary>Bit 0 power supply, bit 1 left shifter, bit 2 right shifter.</summary>
         public int PhysicalConnections { get; set; }
+
+        /// <summary>When, in calibration mode, the rider stopped pushing while the wheel turned (clock seconds).</summary>
+        double? coastingSince;
+
+        /// <summary>
+        /// Sets the rider's power, cadence and speed together. In calibration mode the trainer
+        /// measures its rolldown: from the moment the rider stops pushing (power 0) while the wheel
+        /// turns to the moment the wheel stops (speed 0), stored in ms as RolldownTime; a wheel
+        /// stopping as the pushing stops measures nothing. Either way it goes back to idle.
+        /// </summary>
+        public void Ride(int power, int cadence, double speed)
+        {
+            lock (gate)
+            {
+                var wasTurning = this.speed > 0;
+                this.power = power;
+                Cadence = cadence;
+                this.speed = speed;
+                if (ControlMode != 4)
+                    return;
+                if (speed > 0)
+                {
+                    coastingSince = power == 0 ? coastingSince ?? clock.Elapsed.TotalSeconds : (double?)null;
+                }
+                else if (wasTurning)
+                {
+                    if (coastingSince != null)
+                        RolldownTime = (int)Math.Round((clock.Elapsed.TotalSeconds - coastingSince.Value) * 1000);
+                    coastingSince = null;
+                    ControlMode = 0;
+                }
+            }
+        }
 
         void OnControlPointWritten(byte[] frame)
         {
@@ -115,6 +149,7 @@ namespace Plugin.BLE.Simulation
                     if (accepted)
                     {
                         ControlMode = frame[2];
+                        coastingSince = null;
                         if (ControlMode == 1)
                             Power = TargetWatts = watts;
                     }

@@ -44,6 +44,8 @@ namespace Plugin.BLE.Simulation
         Device link;
         CancellationTokenSource measuring;
         double lastTick, wheelRevolutions, wheelEvent, crankRevolutions, crankEvent;
+        int power;
+        double speed;
 
         public SimulatedTrainer(Guid address)
         {
@@ -63,11 +65,19 @@ namespace Plugin.BLE.Simulation
         public string PnpId { get; set; }
 
         /// <summary>The rider's power in watts.</summary>
-        public int Power { get; set; }
+        public int Power
+        {
+            get { return power; }
+            set { Ride(value, Cadence, speed); }
+        }
         /// <summary>The rider's cadence in rpm.</summary>
         public int Cadence { get; set; }
         /// <summary>The rider's speed in km/h.</summary>
-        public double Speed { get; set; }
+        public double Speed
+        {
+            get { return speed; }
+            set { Ride(power, Cadence, value); }
+        }
         /// <summary>Milliseconds between two Cycling Power measurements.</summary>
         public int MeasurementInterval { get; set; } = 1000;
 

@@ -43,6 +43,7 @@ namespace Plugin.BLE.Simulation
             get { return bluetoothAvailable; }
             set
             {
+                _ = Trainers; // the first load sets the switches from the file; this one stays as set
                 bluetoothAvailable = value;
                 DropLinksWhenOff();
             }
@@ -53,6 +54,7 @@ namespace Plugin.BLE.Simulation
             get { return bluetoothOn && bluetoothAvailable; }
             set
             {
+                _ = Trainers; // the first load sets the switches from the file; this one stays as set
                 bluetoothOn = value;
                 DropLinksWhenOff();
             }
