@@ -143,18 +143,14 @@ Launcher:
 
         static string OnScreen(MainActivity activity, Func<Xamarin.Forms.Platform.Android.Platform, string> touch)
         {
-            string error = null;
-            Phone.Run(() => error = touch(activity.Platform));
-            return error;
+            return Phone.Run(() => touch(activity.Platform));
         }
 
         /// <summary>Shows the screen once the app has settled.</summary>
         static void Show(MainActivity activity)
         {
             Phone.WaitUntilIdle(TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(5));
-            string screen = null;
-            Phone.Run(() => screen = activity.Platform.Render());
-            Console.WriteLine(screen);
+            Console.WriteLine(Phone.Run(() => activity.Platform.Render()));
         }
     }
 }

@@ -114,7 +114,7 @@ namespace Plugin.BLE
             var target = (Device)device;
             if (target.State == DeviceState.Connected)
                 return Task.CompletedTask;
-            if (!Simulator.BluetoothOn || !target.Trainer.IsAdvertisingAt(target.Id))
+            if (!target.Trainer.IsAdvertisingAt(target.Id))
                 throw new DeviceConnectionException("The device could not be reached.");
             target.Trainer.Connect(target);
             return Task.CompletedTask;

@@ -1,4 +1,5 @@
-// Stand-in for Plugin.CurrentActivity: keeps the activity the app runs in for code that needs one.
+// Stand-in for Plugin.CurrentActivity: Init is handed the activity the app runs in; no stand-in
+// here needs it back.
 using Android.App;
 using Android.OS;
 
@@ -6,8 +7,6 @@ namespace Plugin.CurrentActivity
 {
     public interface ICurrentActivity
     {
-        Activity Activity { get; set; }
-
         void Init(Activity activity, Bundle bundle);
     }
 
@@ -17,11 +16,8 @@ namespace Plugin.CurrentActivity
 
         class CurrentActivityImplementation : ICurrentActivity
         {
-            public Activity Activity { get; set; }
-
             public void Init(Activity activity, Bundle bundle)
             {
-                Activity = activity;
             }
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials.Platform on Android: Init keeps the activity Essentials runs
+// Stand-in for Xamarin.Essentials.Platform on Android: Init is handed the activity Essentials runs
 // in. The Essentials stand-in's APIs (Preferences, DeviceDisplay, Share) need no activity.
 using Android.App;
 using Android.OS;
@@ -7,11 +7,8 @@ namespace Xamarin.Essentials
 {
     public static class Platform
     {
-        internal static Activity CurrentActivity { get; private set; }
-
         public static void Init(Activity activity, Bundle bundle)
         {
-            CurrentActivity = activity;
         }
     }
 }

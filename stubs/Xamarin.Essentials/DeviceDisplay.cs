@@ -1,12 +1,12 @@
-// Stand-in for Xamarin.Essentials.DeviceDisplay: the host's screen. The launcher sets
-// MainDisplayInfo from its screen settings; KeepScreenOn is only remembered.
+// Stand-in for Xamarin.Essentials.DeviceDisplay: a fixed phone screen of 1080 x 2340 pixels at
+// density 3; KeepScreenOn is only remembered.
 namespace Xamarin.Essentials
 {
     public static class DeviceDisplay
     {
         public static bool KeepScreenOn { get; set; }
 
-        public static DisplayInfo MainDisplayInfo { get; set; } = new DisplayInfo(1080, 2340, 3);
+        public static DisplayInfo MainDisplayInfo { get; } = new DisplayInfo(1080, 2340, 3);
     }
 
     public struct DisplayInfo

@@ -18,19 +18,11 @@ namespace Xamarin.Essentials
 
         public static bool Get(string key, bool defaultValue) => Read(key, defaultValue, s => bool.Parse(s));
         public static int Get(string key, int defaultValue) => Read(key, defaultValue, s => int.Parse(s, CultureInfo.InvariantCulture));
-        public static double Get(string key, double defaultValue) => Read(key, defaultValue, s => double.Parse(s, CultureInfo.InvariantCulture));
         public static string Get(string key, string defaultValue) => Read(key, defaultValue, s => s);
 
         public static void Set(string key, bool value) => Write(key, value.ToString());
         public static void Set(string key, int value) => Write(key, value.ToString(CultureInfo.InvariantCulture));
         public static void Set(string key, double value) => Write(key, value.ToString("R", CultureInfo.InvariantCulture));
-        public static void Set(string key, string value) => Write(key, value);
-
-        public static void Clear()
-        {
-            lock (gate)
-                Save(new Dictionary<string, string>());
-        }
 
         static T Read<T>(string key, T defaultValue, Func<string, T> parse)
         {
@@ -49,10 +41,7 @@ namespace Xamarin.Essentials
             lock (gate)
             {
                 var values = Load();
-                if (value == null)
-                    values.Remove(key);
-                else
-                    values[key] = value;
+                values[key] = value;
                 Save(values);
             }
         }

@@ -17,8 +17,6 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         /// <summary>The activity Forms was started from; renderers are created with it.</summary>
         internal static Context Context { get; private set; }
 
@@ -29,7 +27,6 @@ namespace Xamarin.Forms
             Device.PlatformServices = new AndroidPlatformServices();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-            IsInitialized = true;
         }
 
         class AndroidPlatformServices : IPlatformServices

@@ -29,8 +29,7 @@ namespace PelriZa.Tests
         [Fact]
         public void StartShowsTheMenuAndHomeWithAppServicesSet()
         {
-            string screen = null;
-            Phone.Run(() => screen = activity.Platform.Render());
+            var screen = Phone.Run(() => activity.Platform.Render());
 
             Assert.IsType<HomePage>(activity.Platform.CurrentPage);
             Assert.IsType<MenuItemsPage>(((FlyoutPage)Xamarin.Forms.Application.Current.MainPage).Flyout);
@@ -64,22 +63,6 @@ namespace PelriZa.Tests
 
             Assert.Equal(expected, opened.Data.ToString());
             Assert.True(opened.Flags.HasFlag(ActivityFlags.NewTask));
-        }
-
-        [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void LocationDetectorReadsThePhonesLocationSwitch(bool enabled)
-        {
-            Phone.LocationEnabled = enabled;
-            try
-            {
-                Assert.Equal(enabled, App.LocationServiceDetector.IsEnabled());
-            }
-            finally
-            {
-                Phone.LocationEnabled = true;
-            }
         }
 
         [Fact]

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
-using PelriZa.Droid;
 using PelriZa.Repositories;
 using PelriZa.ViewModels;
 using PelriZa.Views;
@@ -24,16 +23,12 @@ namespace PelriZa.Tests
     /// ends back on Home with the simulator, the phone and the shortened waits as they were.
     /// </summary>
     [Collection("App")]
-    public class AppShellTests : IDisposable
+    public class AppShellTests : ScreenTests, IDisposable
     {
-        readonly MainActivity activity;
         readonly Func<Type, PermissionStatus> answer = PermissionDialog.Answer;
 
-        Xamarin.Forms.Platform.Android.Platform Screen => activity.Platform;
-
-        public AppShellTests(AppFixture app)
+        public AppShellTests(AppFixture app) : base(app)
         {
-            activity = app.Activity;
         }
 
         public void Dispose()
@@ -128,7 +123,7 @@ namespace PelriZa.Tests
             Tap("CALIBRATE TRAINER");
             Until(gone.Name);
             Simulator.Trainers.Remove(gone);
-            Phone.Run(() => Assert.Null(Screen.Refresh()));
+            Assert.Null(Phone.Run(() => Screen.Refresh()));
             Until("(pull down to refresh)", screen => !screen.Contains(gone.Name));
             Tap(trainer.Name);
 
@@ -290,7 +285,8 @@ namespace PelriZa.Tests
                 Assert.True(App.AdvancedFirmwareOptions);
                 App.AppLogging.TrackEvent(marker);
                 Assert.Contains(marker, App.AppLogging.ReadBackLog());
-                Phone.Run(() => Assert.Null(Screen.Pick(Target("Level 3 Watts"), "555")));
+                var level3Picker = Target("Level 3 Watts");
+                Assert.Null(Phone.Run(() => Screen.Pick(level3Picker, "555")));
 
                 Menu("SETTINGS");
                 Assert.Contains("picker: 555", Until("ERG Mode Settings").Split('\n').Single(line => line.Contains("Level 3 Watts")));
@@ -375,48 +371,6 @@ namespace PelriZa.Tests
         {
             Menu("HOME");
             Until("CALIBRATE TRAINER", screen => Screen.CurrentPage is HomePage);
-        }
-
-        void Menu(string item)
-        {
-            Phone.Run(() => Assert.Null(Screen.OpenMenu()));
-            Tap(item);
-        }
-
-        /// <summary>Taps the touch target whose line shows text, once it is on the screen.</summary>
-        void Tap(string text)
-        {
-            Until(text);
-            Phone.Run(() => Assert.Null(Screen.Tap(Target(text))));
-        }
-
-        /// <summary>The number of the touch target whose line shows text; renders the screen (main thread).</summary>
-        int Target(string text)
-        {
-            var line = Screen.Render().Split('\n').First(l => l.StartsWith("[") && l.Contains(text));
-            return int.Parse(line.Substring(1, line.IndexOf(']') - 1));
-        }
-
-        string Render()
-        {
-            Phone.WaitUntilIdle(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(2));
-            string screen = null;
-            Phone.Run(() => screen = Screen.Render());
-            return screen;
-        }
-
-        /// <summary>The screen once it shows text (and meets ready); fails after ten seconds.</summary>
-        string Until(string text, Func<string, bool> ready = null)
-        {
-            for (var waited = 0; waited < 10000; waited += 50)
-            {
-                string screen = null;
-                Phone.Run(() => screen = Screen.Render());
-                if (screen.Contains(text) && (ready == null || ready(screen)))
-                    return screen;
-                Thread.Sleep(50);
-            }
-            throw new TimeoutException("The screen never showed " + text + ":\n" + Render());
         }
 
         static int Count(string screen, string text)

@@ -1,11 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Text.RegularExpressions;
-using System.Threading;
 using System.Threading.Tasks;
 using Android.OS;
-using PelriZa.Droid;
 using PelriZa.Shared;
 using PelriZa.ViewModels;
 using PelriZa.Views;
@@ -20,16 +17,14 @@ namespace PelriZa.Tests
     /// simulated indoor cycle, which each test starts with empty memory.
     /// </summary>
     [Collection("App")]
-    public class IndoorBikeTests : IAsyncLifetime
+    public class IndoorBikeTests : ScreenTests, IAsyncLifetime
     {
-        readonly MainActivity activity;
         readonly SimulatedTrainer cycle;
         readonly IUserProfileReader users;
         readonly IBikeReader bikes;
 
-        public IndoorBikeTests(AppFixture app)
+        public IndoorBikeTests(AppFixture app) : base(app)
         {
-            activity = app.Activity;
             Simulator.Load(Simulator.SettingsPath);
             cycle = Simulator.Trainers.First(t => t.Name.StartsWith("Indoor Cycle"));
             App.SelectedDeviceAddress = cycle.Address;
@@ -45,16 +40,13 @@ namespace PelriZa.Tests
             App.SelectedDeviceAddress = Guid.Empty;
             try
             {
-                Menu("SETTINGS");
-                Tap("Indoor Bike");
-                Menu("HOME");
-                Tap("Indoor Bike (image icon_bike.png)");
+                OpenIndoorBikeList();
                 WaitFor(() => Shows(cycle.Name));
                 Tap(cycle.Name);
                 WaitFor(() => activity.Platform.CurrentPage is IC_HomePage page && ((IC_HomePageViewModel)page.BindingContext).UserProfiles?.Count == 1);
 
                 Assert.Equal(cycle.Address, App.SelectedDeviceAddress);
-                Assert.Contains("User Profiles", Screen());
+                Assert.Contains("User Profiles", Render());
             }
             finally
             {
@@ -68,10 +60,7 @@ namespace PelriZa.Tests
         {
             try
             {
-                Menu("SETTINGS");
-                Tap("Indoor Bike");
-                Menu("HOME");
-                Tap("Indoor Bike (image icon_bike.png)");
+                OpenIndoorBikeList();
                 WaitFor(() => Shows(cycle.Name));
                 Simulator.BluetoothOn = false;
                 var clock = Stopwatch.StartNew();
@@ -84,9 +73,7 @@ namespace PelriZa.Tests
                 Simulator.BluetoothOn = true;
                 WaitFor(() => !Shows("Bluetooth isn't on"));
                 Assert.IsType<ItemsPage>(activity.Platform.CurrentPage);
-                string error = null;
-                Phone.Run(() => error = activity.Platform.Refresh());
-                Assert.Null(error);
+                Assert.Null(Phone.Run(() => Screen.Refresh()));
                 WaitFor(() => Shows(cycle.Name));
                 Tap(cycle.Name);
                 WaitFor(() => activity.Platform.CurrentPage is IC_HomePage);
@@ -105,16 +92,11 @@ namespace PelriZa.Tests
             Simulator.BluetoothOn = false;
             try
             {
-                Menu("SETTINGS");
-                Tap("Indoor Bike");
-                Menu("HOME");
-                Tap("Indoor Bike (image icon_bike.png)");
+                OpenIndoorBikeList();
                 WaitFor(() => Shows("Bluetooth isn't on"));
                 Simulator.BluetoothOn = true;
                 WaitFor(() => !Shows("Bluetooth isn't on"));
-                string error = null;
-                Phone.Run(() => error = activity.Platform.Refresh());
-                Assert.Null(error);
+                Assert.Null(Phone.Run(() => Screen.Refresh()));
 
                 WaitFor(() => Shows(cycle.Name));
                 Assert.False(Shows(other.Name));
@@ -137,7 +119,7 @@ namespace PelriZa.Tests
                 await SaveUser(slot, "U" + slot);
 
             await Show(() => Task.FromResult(new IC_UsersPage()));
-            var screen = Screen();
+            var screen = Render();
             Assert.All(slots, slot => Assert.Contains("U" + slot, screen));
             Assert.Equal(newSlot >= 0, screen.Contains("Add New User"));
             if (newSlot >= 0)
@@ -207,7 +189,7 @@ namespace PelriZa.Tests
 
             await Show(() => LoadPage(0, false));
             Tap("(image icon_delete2.png)");
-            Assert.Contains("Are you sure you want to delete this user?", Screen());
+            Assert.Contains("Are you sure you want to delete this user?", Render());
             Tap("Delete");
             WaitFor(() => activity.Platform.CurrentPage is HomePage);
             Assert.Empty(await OnPhone(users.UserProfiles));
@@ -229,7 +211,7 @@ namespace PelriZa.Tests
             Tap("(image icon_gear.png)");
             Tap("Add");
             Tap("Add");
-            Assert.Contains("Cog 2  [3] picker: 40", Screen());
+            Assert.Contains("Cog 2  [3] picker: 40", Render());
             Tap("Remove");
             Tap("Add");
             Phone.Run(activity.OnBackPressed);
@@ -262,9 +244,9 @@ namespace PelriZa.Tests
             WaitFor(() => Shows("Race"));
             Tap("Race");
             WaitFor(() => activity.Platform.CurrentPage is IC_UserBike);
-            Assert.Contains("[6] picker: 40 (tint #FFFAFAD2)  x  [7] picker: 11", Screen());
+            Assert.Contains("[6] picker: 40 (tint #FFFAFAD2)  x  [7] picker: 11", Render());
             Tap("(image icon_delete2.png)");
-            Assert.Contains("Are you sure you want to delete this bike?", Screen());
+            Assert.Contains("Are you sure you want to delete this bike?", Render());
             Tap("Delete");
             WaitFor(() => activity.Platform.CurrentPage is IC_UserProfile);
             Assert.Equal(new byte[] { 4 }, await OnPhone(bikes.UsedBikeIndexes));
@@ -338,7 +320,7 @@ namespace PelriZa.Tests
         public async Task DisposeAsync()
         {
             await OnPhone(async () => { await Navigation.PopToRootAsync(); return 0; });
-            Screen();
+            Render();
             Simulator.Load(Simulator.SettingsPath);
         }
 
@@ -370,45 +352,14 @@ namespace PelriZa.Tests
             return page;
         }
 
-        void Menu(string item)
+        /// <summary>Ticks Settings' Indoor Bike box and opens the Indoor Bike list from Home.</summary>
+        void OpenIndoorBikeList()
         {
-            Phone.Run(() => activity.Platform.OpenMenu());
-            Tap(item);
+            Menu("SETTINGS");
+            Tap("Indoor Bike");
+            Menu("HOME");
+            Tap("Indoor Bike (image icon_bike.png)");
         }
-
-        /// <summary>Taps the button, row or check box shown with <paramref name="text"/>.</summary>
-        void Tap(string text)
-        {
-            var target = Regex.Match(Screen(), @"\[(\d+)\] (\[[ x]\]  )?" + Regex.Escape(text));
-            Assert.True(target.Success, text + " is not on the screen");
-            string error = null;
-            Phone.Run(() => error = activity.Platform.Tap(int.Parse(target.Groups[1].Value)));
-            Assert.Null(error);
-        }
-
-        /// <summary>The screen once the app has settled.</summary>
-        string Screen()
-        {
-            Phone.WaitUntilIdle(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(5));
-            string screen = null;
-            Phone.Run(() => screen = activity.Platform.Render());
-            return screen;
-        }
-
-        /// <summary>Waits for a state of the app, checked on the main thread between two of its tasks.</summary>
-        static void WaitFor(Func<bool> done, int seconds = 10)
-        {
-            var clock = Stopwatch.StartNew();
-            var reached = false;
-            while (!reached && clock.Elapsed < TimeSpan.FromSeconds(seconds))
-            {
-                Thread.Sleep(20);
-                Phone.Run(() => reached = done());
-            }
-            Assert.True(reached);
-        }
-
-        bool Shows(string text) => activity.Platform.Render().Contains(text);
 
         Task SaveUser(int slot, string name) => OnPhone(() => users.SaveUserProfile(new UserProfile { Index = slot, Name = name }));
 

@@ -538,36 +538,19 @@ namespace PelriZa.Models
         }
 
         /// <summary>
-        /// Reads the status frame (see the class comment).
+        /// Reads the status frame (see the class comment): the control-state read with another
+        /// first byte.
         /// </summary>
-        private class StatusCommand : TalroDorCommand<byte[]>
+        private class StatusCommand : GetControlAndTargetCommand
         {
-            private byte[] status;
-
             public StatusCommand(ICharacteristic characteristic, EventHandler<string> communicationUpdate, EventHandler<decimal> progressUpdate)
                 : base(characteristic, communicationUpdate, progressUpdate)
             {
             }
 
-            public override byte[] Results()
-            {
-                return status;
-            }
-
             protected override string CommUpdateMessage()
             {
                 return "Reading trainer status";
-            }
-
-            protected override void InterpretResponse(int messageIndex, byte[] bytes)
-            {
-                status = bytes;
-                ReceivedAllResponses?.Invoke(this, null);
-            }
-
-            protected override bool Reset()
-            {
-                return true;
             }
 
             protected override List<byte[]> SendCommand()

@@ -192,9 +192,11 @@ namespace PelriZa.ViewModels
             }
         }
 
+        /// <summary>
+        /// Disconnecting also stops the power measurements.
+        /// </summary>
         public async Task CloseConnections()
         {
-            _ride.StopMonitoringWatts();
             await _controls.Disconnect();
         }
 

@@ -15,28 +15,22 @@ namespace Android.Content.PM
         {
             var app = InstalledApp.Manifest;
             if (packageName == app.PackageName)
-                return new PackageInfo { PackageName = packageName, VersionName = app.VersionName, LongVersionCode = app.VersionCode };
+                return new PackageInfo { VersionName = app.VersionName, LongVersionCode = app.VersionCode };
             if (Phone.InstalledPackages.Contains(packageName))
-                return new PackageInfo { PackageName = packageName };
+                return new PackageInfo();
             throw new NameNotFoundException(packageName);
         }
 
         public class NameNotFoundException : Java.Lang.Exception
         {
-            readonly string message;
-
-            public NameNotFoundException(string message) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public NameNotFoundException(string message) : base(message)
             {
-                this.message = message;
             }
-
-            public override string Message => message;
         }
     }
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; set; }
         public string VersionName { get; set; }
         public long LongVersionCode { get; set; }
     }

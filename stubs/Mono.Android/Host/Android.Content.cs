@@ -84,13 +84,8 @@ namespace Android.Util
 {
     public class AndroidRuntimeException : Java.Lang.Exception
     {
-        readonly string message;
-
-        public AndroidRuntimeException(string message) : base(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public AndroidRuntimeException(string message) : base(message)
         {
-            this.message = message;
         }
-
-        public override string Message => message;
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for Android.Views, Android.Widget, Android.Graphics and Android.Content.Res as the
-// app's renderer uses them: the window's flags, and native views that keep what is set on them
+// app's renderer uses them: the window, and native views that keep what is set on them
 // (the host's screen shows an edit text's text and tint).
 using System;
 using Android.Content;
@@ -9,11 +9,9 @@ namespace Android.Views
 {
     public class Window : Java.Lang.Object
     {
-        public WindowManagerFlags Flags { get; private set; }
-
+        /// <summary>The flags only change how a real screen behaves (kept on, secure); there is none.</summary>
         public void AddFlags(WindowManagerFlags flags)
         {
-            Flags |= flags;
         }
     }
 

@@ -71,6 +71,14 @@ namespace Android.OS
             }
         }
 
+        /// <summary>Runs work on the main thread, waits for it and returns what it gave.</summary>
+        public static T Run<T>(Func<T> work)
+        {
+            var result = default(T);
+            Run(() => { result = work(); });
+            return result;
+        }
+
         /// <summary>
         /// Waits until the main thread has had nothing to do for <paramref name="quiet"/>, or at
         /// most <paramref name="limit"/> (animations keep it busy).

@@ -135,12 +135,6 @@ namespace Android.Runtime
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
             => array_ptr == IntPtr.Zero ? null : throw Fail(array_ptr, "GetArrayLength", "([" + GetJniName(element_type) + ")I");
 
-        public static IntPtr NewArray(byte[] array) => array == null ? IntPtr.Zero : throw FailNewArray(typeof(byte));
-
-        public static IntPtr NewArray(int[] array) => array == null ? IntPtr.Zero : throw FailNewArray(typeof(int));
-
-        public static IntPtr NewArray(string[] array) => array == null ? IntPtr.Zero : throw FailNewArray(typeof(string));
-
         public static IntPtr NewArray<T>(T[] array) => array == null ? IntPtr.Zero : throw FailNewArray(typeof(T));
 
         public static void CopyArray(IntPtr src, byte[] dest) => throw Fail(src, "GetByteArrayRegion", null);

@@ -3,7 +3,6 @@
 // so every invocation throws JavaVMUnavailableException naming the Java class, member and JNI
 // signature it was asked for; nothing is made up in its place.
 using System;
-using System.Reflection;
 using Android.Runtime;
 
 namespace Java.Interop
@@ -33,12 +32,6 @@ namespace Java.Interop
         {
             int dot = encodedMember.IndexOf('.');
             return new JavaVMUnavailableException(javaClass, encodedMember.Substring(0, dot), encodedMember.Substring(dot + 1));
-        }
-
-        /// <summary>The Java class a managed type is registered for, or its managed name.</summary>
-        internal static string JniNameOf(Type type)
-        {
-            return type.GetCustomAttribute<RegisterAttribute>(false)?.Name ?? type.FullName;
         }
     }
 
@@ -229,18 +222,11 @@ namespace Java.Interop
 
 namespace Java.Interop
 {
-    /// <summary>Maps Java class names to managed types, per Java package, as bindings register them.</summary>
+    /// <summary>Maps Java class names to managed types; with no Java VM, no Java class name ever comes to look up.</summary>
     public static class TypeManager
     {
-        static readonly System.Collections.Generic.Dictionary<string, Converter<string, Type>> packageLookups = new System.Collections.Generic.Dictionary<string, Converter<string, Type>>();
-
         public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
         {
-            lock (packageLookups)
-            {
-                for (int i = 0; i < packages.Length; i++)
-                    packageLookups[packages[i]] = lookups[i];
-            }
         }
 
         /// <summary>Finds the managed type name in "javaName:ManagedName" entries; null when none matches.</summary>

@@ -68,7 +68,7 @@ namespace Java.Lang
         {
             if (handle == IntPtr.Zero)
                 return null;
-            throw new JavaVMUnavailableException(JavaVMUnavailableException.JniNameOf(typeof(T)), "getClass", "()Ljava/lang/Class;");
+            throw new JavaVMUnavailableException(JNIEnv.GetJniName(typeof(T)), "getClass", "()Ljava/lang/Class;");
         }
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject

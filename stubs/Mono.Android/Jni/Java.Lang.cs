@@ -18,6 +18,10 @@ namespace Java.Lang
             SetHandle(javaReference, transfer);
         }
 
+        protected Throwable(string message) : base(message)
+        {
+        }
+
         public IntPtr Handle
         {
             get { return handle; }
@@ -59,6 +63,10 @@ namespace Java.Lang
     public class Exception : Throwable
     {
         public Exception(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public Exception(string message) : base(message)
         {
         }
     }

@@ -57,7 +57,7 @@ namespace Plugin.BLE.Simulation
             var frame = pieces.ToArray();
             pieces.Clear();
             bool started = false;
-            NotifyBootloaderPoint(new byte[] { Answer(frame, ref started) ? (byte)0x79 : (byte)0x1F });
+            Send(BootloaderPoint, new byte[] { Answer(frame, ref started) ? (byte)0x79 : (byte)0x1F });
             if (!started)
                 return;
 

@@ -222,12 +222,6 @@ namespace Plugin.BLE.Simulation
             to?.Deliver(characteristic, value);
         }
 
-        /// <summary>Sends a notification to the app on the bootloader point.</summary>
-        public void NotifyBootloaderPoint(byte[] value)
-        {
-            Send(BootloaderPoint, value);
-        }
-
         /// <summary>Drops the link and advertises again as a trainer at Address.</summary>
         public void LeaveBootloader()
         {

@@ -37,18 +37,10 @@ namespace Plugin.BLE.Simulation
             }
         }
 
-        /// <summary>Bluetooth that is unavailable (or off) hears nothing and drops every link.</summary>
-        public static bool BluetoothAvailable
-        {
-            get { return bluetoothAvailable; }
-            set
-            {
-                _ = Trainers; // the first load sets the switches from the file; this one stays as set
-                bluetoothAvailable = value;
-                DropLinksWhenOff();
-            }
-        }
+        /// <summary>Bluetooth that is unavailable (as the file says) hears nothing.</summary>
+        public static bool BluetoothAvailable => bluetoothAvailable;
 
+        /// <summary>Bluetooth that is off hears nothing and drops every link.</summary>
         public static bool BluetoothOn
         {
             get { return bluetoothOn && bluetoothAvailable; }
