@@ -80,7 +80,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc {
 			/// parcelable_ or arrayParcelable_. The camel-case field name follows that prefix.
 			/// </summary>
 			[Register ("MSG_EVENT_FITNESSEQUIPMENT_BASICRESISTANCE_PARAM_decimalTOTALRESISTANCE")]
-			public const string MSGEVENTFITNESSEQUIPMENTBASICRESISTANCEPARAMDecimalTOTALRESISTANCE = "int_totalResistance";
+			public const string MSGEVENTFITNESSEQUIPMENTBASICRESISTANCEPARAMDecimalTOTALRESISTANCE = "decimal_totalResistance";
 
 			/// <summary>
 			/// Bike, climber, elliptical, Nordic skier, rower and raw trainer data all reuse
