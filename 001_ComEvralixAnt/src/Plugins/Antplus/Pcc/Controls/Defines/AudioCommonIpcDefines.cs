@@ -56,7 +56,7 @@ namespace Com.Evralix.Ant.Plugins.Antplus.Pcc.Controls.Defines {
 		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMBoolCUSTOMREPEATMODESUPPORTED = (string) "bool_customRepeatModeSupported";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc.controls.defines']/class[@name='AudioCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_boolCUSTOMSHUFFLEMODESUPPORTED']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_boolCUSTOMSHUFFLEMODESUPPORTED")]
-		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMBoolCUSTOMSHUFFLEMODESUPPORTED = (string) "boolCustomShuffleModeSupport";
+		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMBoolCUSTOMSHUFFLEMODESUPPORTED = (string) "bool_customShuffleModeSupported";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evralix.ant.plugins.antplus.pcc.controls.defines']/class[@name='AudioCommonIpcDefines']/field[@name='MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_intAUDIOSTATE']"
 		[Register ("MSG_CONTROLS_EVENTORCMD_AUDIOSTATUS_PARAM_intAUDIOSTATE")]
 		public const string MSGCONTROLSEVENTORCMDAUDIOSTATUSPARAMIntAUDIOSTATE = (string) "int_audioState";
