@@ -46,8 +46,6 @@ namespace PelriZa.Models
                 response.Insert(0, newArray.ToArray());
 
                 progUpdate?.Invoke(this, Convert.ToDecimal(0.66m));
-                // Returns early, so completion is checked only after message 1 arrives.
-                return;
             }
             else if (messageIndex == 1)
             {
