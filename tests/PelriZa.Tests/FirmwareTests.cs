@@ -125,6 +125,15 @@ namespace PelriZa.Tests
             Assert.Equal(data, trainer.Flash.Take(length));
         }
 
+        [Fact]
+        public async Task WriteGoesOnWhenOnlyTheThirdConnectReachesTheBootloader()
+        {
+            var data = Encoding.ASCII.GetBytes("third time");
+
+            Assert.True(await WriteInBootloader(Records("0800", data, "0800"), unheardConnects: 2));
+            Assert.Equal(data, trainer.Flash.Take(data.Length));
+        }
+
         [Theory]
         [InlineData("0000", "0800", true)]
         [InlineData("0800", "0001", false)]
@@ -149,9 +158,10 @@ namespace PelriZa.Tests
 
         /// <summary>
         /// Unlocks the bootloader as 004's BootloaderCommand does, without its waits, then writes
-        /// the records as the update does; a write that stalls fails.
+        /// the records as the update does; a write that stalls fails. The first unheardConnects
+        /// connects find Bluetooth off.
         /// </summary>
-        async Task<bool> WriteInBootloader(List<IntelHexString> records)
+        async Task<bool> WriteInBootloader(List<IntelHexString> records, int unheardConnects = 0)
         {
             var adapter = CrossBluetoothLE.Current.Adapter;
             await adapter.StartScanningForDevicesAsync();
@@ -163,6 +173,9 @@ namespace PelriZa.Tests
             var bootloaderAddress = trainer.Address.ToByteArray();
             bootloaderAddress[15] += 2;
             var repository = new BluetoothRepository { ByteSizeToErase = Image(records).Length };
+            var connects = 0;
+            Simulator.BluetoothOn = unheardConnects == 0;
+            repository.NotificationMade += (sender, message) => { if (message == "Connecting device" && ++connects > unheardConnects) Simulator.BluetoothOn = true; };
             var write = repository.WriteBytesAsync(new Guid(bootloaderAddress), records);
             Assert.Same(write, await Task.WhenAny(write, Task.Delay(5000)));
             return await write;

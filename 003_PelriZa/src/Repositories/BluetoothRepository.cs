@@ -661,7 +661,7 @@ namespace PelriZa.Repositories
                     }
 
                     retryCount++;
-                    if (retryCount == 3)
+                    if (retryCount == 3 && (targetDevice == null || bootloaderService == null || characteristic == null))
                     {
                         return false;
                     }
@@ -690,7 +690,7 @@ namespace PelriZa.Repositories
                 DateTime eraseTimer = DateTime.Now;
                 // Sends one erase page, then waits until EraseFirmwareCallback sets
                 // ContinueWriting again. That callback sets it for any answer, including NACK. The
-                // loop ends once the page list is empty.
+                // loop ends once the page list is empty and the last page is answered.
                 while (true)
                 {
                     if (memoryEraseStateMachine.PagesToErase.Count > 0 && ContinueWriting)
@@ -724,7 +724,7 @@ namespace PelriZa.Repositories
                             ConsoleDebug(ex.ToString());
                         }
                     }
-                    else if (memoryEraseStateMachine.PagesToErase.Count == 0)
+                    else if (memoryEraseStateMachine.PagesToErase.Count == 0 && ContinueWriting)
                     {
                         await Task.Delay(10);
                         break;
@@ -762,7 +762,7 @@ namespace PelriZa.Repositories
                                 }
 
                                 retryCount++;
-                                if (retryCount == 3)
+                                if (retryCount == 3 && (targetDevice == null || bootloaderService == null || characteristic == null))
                                 {
                                     return false;
                                 }
