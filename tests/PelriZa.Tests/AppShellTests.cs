@@ -137,13 +137,16 @@ namespace PelriZa.Tests
         [InlineData("PowerBeam Pro", typeof(PowerBeamPage))]
         [InlineData("IndoorCycle 7", typeof(IndoorCyclePage))]
         [InlineData("Smart Trainer 9", typeof(CalibrateTrainer))]
+        [InlineData(null, typeof(CalibrateTrainer))]
         public void ScanListOpensThePageTheDeviceNameCallsFor(string name, Type page)
         {
             Simulator.Trainers.RemoveRange(1, Simulator.Trainers.Count - 1);
             Simulator.Trainers[0].Name = name;
 
             Tap("CALIBRATE TRAINER");
-            Tap(name);
+            // An unnamed device's row is blank: the line just above the list's pull hint.
+            Until("(pull down to refresh)", screen => name != null || screen.Contains("] \n(pull down to refresh)"));
+            Tap(name ?? "\n(pull down to refresh)");
 
             Until("", screen => page.IsInstanceOfType(Screen.CurrentPage));
         }

@@ -103,9 +103,9 @@ namespace PelriZa.Repositories
         {
             get
             {
-                // Throws if Name is null. The match is case-sensitive and ordinal only under the
+                // Returns false if Name is null. The match is case-sensitive and ordinal only under the
                 // current culture's rules.
-                return this.Name.IndexOf("Saris_Boot") > -1;
+                return this.Name != null && this.Name.IndexOf("Saris_Boot") > -1;
             }
         }
 

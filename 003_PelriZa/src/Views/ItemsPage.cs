@@ -48,20 +48,20 @@ namespace PelriZa.Views
 
                 // Name matches are checked before the mode and return early, so a matching name
                 // opens its page in every mode.
-                if(item.Name.ToLower().Contains("spd") ||
-                    item.Name.ToLower().Contains("fluid"))
+                if((item.Name ?? "").ToLower().Contains("spd") ||
+                    (item.Name ?? "").ToLower().Contains("fluid"))
                 {
                     await Navigation.PushAsync(new SpeedCadencePage());
                     return;
                 }
 
-                if (item.Name.ToLower().Contains("powerbeam"))
+                if ((item.Name ?? "").ToLower().Contains("powerbeam"))
                 {
                     await Navigation.PushAsync(new PowerBeamPage());
                     return;
                 }
 
-                if (item.Name.ToLower().Contains("indoorcycle"))
+                if ((item.Name ?? "").ToLower().Contains("indoorcycle"))
                 {
                     await Navigation.PushAsync(new IndoorCyclePage());
                     return;
