@@ -43,6 +43,12 @@ namespace PelriZa.Views
         {
             base.OnAppearing();
 
+            // Without a device the page is already being closed, so there is nothing to inspect.
+            if(_selectedDevice is null)
+            {
+                return;
+            }
+
             // OnAppearing fires every time the page comes back into view, so the device is
             // inspected only while the view model is still Unloaded.
             if(viewModel.ViewModelState == ViewModelState.Unloaded)
