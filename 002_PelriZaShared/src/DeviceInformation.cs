@@ -22,12 +22,12 @@ namespace PelriZa.Shared
                 if (!String.IsNullOrEmpty(PnPId))
                 {
                     // Needs at least 7 dash-separated parts. Parts after the seventh are ignored.
-                    string[] split_macs = PnPId.Split(new char[]{'-'});
-                    if(split_macs.Length>=7){
+                    string[] pnpIdParts = PnPId.Split(new char[]{'-'});
+                    if(pnpIdParts.Length>=7){
                         // The first part must be decimal text that fits in an Int16, or Convert
                         // throws. The remaining parts are joined in swapped pairs. Example:
                         // "2-0D-00-01-00-02-00" gives "2:000D:0001:0002".
-                        return Convert.ToInt16(split_macs[0]).ToString() + ":" + split_macs[2] + split_macs[1] + ":" + split_macs[4] + split_macs[3] + ":"  + split_macs[6] + split_macs[5];
+                        return Convert.ToInt16(pnpIdParts[0]).ToString() + ":" + pnpIdParts[2] + pnpIdParts[1] + ":" + pnpIdParts[4] + pnpIdParts[3] + ":"  + pnpIdParts[6] + pnpIdParts[5];
                     }
                 }
                 return "";

@@ -155,16 +155,16 @@ namespace PelriZa.Droid
             if (service == null) return null; // Fail
 
             NotificationMade?.Invoke(this, "Accessing service details");
-            IReadOnlyList<ICharacteristic> istics = null;
+            IReadOnlyList<ICharacteristic> characteristics = null;
             await retryPolicy.ExecuteAsync(async () =>
             {
-                istics = await service.GetCharacteristicsAsync();
+                characteristics = await service.GetCharacteristicsAsync();
             });
-            if (istics == null) return null;
+            if (characteristics == null) return null;
 
             ICharacteristic characteristic = null;
             //Find the one we're interested in...
-            foreach (var c in istics)
+            foreach (var c in characteristics)
             {
                 // The control point must be found inside the trainer service; any other service is
                 // ignored.
@@ -177,16 +177,16 @@ namespace PelriZa.Droid
             if (characteristic == null) return null; // Fail
 
             NotificationMade?.Invoke(this, "Accessing control point");
-            IReadOnlyList<IDescriptor> scriptors = null;
+            IReadOnlyList<IDescriptor> descriptors = null;
             await retryPolicy.ExecuteAsync(async () =>
             {
-                scriptors = await characteristic.GetDescriptorsAsync();
+                descriptors = await characteristic.GetDescriptorsAsync();
             });
 
-            if (scriptors == null) return null;
+            if (descriptors == null) return null;
 
             IDescriptor descriptor = null;
-            foreach (var d in scriptors)
+            foreach (var d in descriptors)
             {
                 if ((Guid)d.Id == BluetoothIdentifiers.clientConfiguration)
                 {

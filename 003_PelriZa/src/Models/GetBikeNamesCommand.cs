@@ -62,13 +62,13 @@ namespace PelriZa.Models
             // slot, so 0x15 fills bytes 16 to 31 of slot 5.
             if (messageIndex > 0x0F)
             {
-                int x = 0x0F + 1;
-                int y = messageIndex;
-                y &= ~x;
+                int secondHalfFlag = 0x0F + 1;
+                int slot = messageIndex;
+                slot &= ~secondHalfFlag;
                 
-                byte[] temp = allResponses[y];
+                byte[] temp = allResponses[slot];
                 Array.Copy(bytes, 0, temp, 16, 16);
-                allResponses[y] = temp;
+                allResponses[slot] = temp;
             }
             else
             {

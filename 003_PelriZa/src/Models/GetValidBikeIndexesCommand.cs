@@ -31,21 +31,20 @@ namespace PelriZa.Models
         {
             if (messageIndex == 0)
             {
-                List<byte> newArray = new List<byte>();
+                List<byte> indexes = new List<byte>();
                 foreach (byte b in bytes)
                 {
-                    int rshift = 128;
-                    int bby = Convert.ToInt16(b);
+                    int topBit = 128;
                     // Clears bit 0x80, so 0x85 becomes 0x05.
-                    int res = bby & ~rshift;
-                    newArray.Add(Convert.ToByte(res));
+                    int index = b & ~topBit;
+                    indexes.Add(Convert.ToByte(index));
                 }
 
                 // Inserted at the front so this response stays first, even if message 1 arrived
                 // earlier.
-                response.Insert(0, newArray.ToArray());
+                response.Insert(0, indexes.ToArray());
 
-                progUpdate?.Invoke(this, Convert.ToDecimal(0.66m));
+                progUpdate?.Invoke(this, 0.66m);
             }
             else if (messageIndex == 1)
             {

@@ -25,14 +25,14 @@ namespace PelriZa.Models
         {
             get
             {
-                // Any set byte other than zero reads as true, because Convert.ToBoolean treats
+                // Any set byte other than stored reads as true, because Convert.ToBoolean treats
                 // every nonzero byte as true.
-                var zero = map.IsDefault;
-                if (zero == ICBikeMemoryMap.UNITIALIZED)
+                var stored = map.IsDefault;
+                if (stored == ICBikeMemoryMap.UNITIALIZED)
                 {
                     return false;
                 }
-                return Convert.ToBoolean(zero);
+                return Convert.ToBoolean(stored);
             }
             set
             {
@@ -173,12 +173,12 @@ namespace PelriZa.Models
         {
             get
             {
-                var zero = map.StartupDefaultGearCombination;
-                if (zero[0] == ICBikeMemoryMap.UNITIALIZED)
+                var gearBytes = map.StartupDefaultGearCombination;
+                if (gearBytes[0] == ICBikeMemoryMap.UNITIALIZED)
                 {
                     return new int[] { };
                 }
-                return new int[] { zero[0], zero[1] };
+                return new int[] { gearBytes[0], gearBytes[1] };
             }
             set
             {
@@ -376,41 +376,41 @@ namespace PelriZa.Models
                 {
                     value = new Int32[] { };
                 }
-                var command1 = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
+                var firstFourRearCogs = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
                 // Each block takes its own slice of the input. Entries 0-3 go to the first block,
                 // 4-7 to the second, 8-11 to the third and 12-15 to the fourth. Entries past 16
                 // are ignored. For 10 values, the third block gets entries 8 and 9, and its last
                 // two slots stay unset.
-                var varlength = value.Length > 4 ? 4 : value.Length;
-                for (int i = 0; i < varlength; i++)
+                var end = value.Length > 4 ? 4 : value.Length;
+                for (int i = 0; i < end; i++)
                 {
-                    command1[i] = Convert.ToByte(value[i]);
+                    firstFourRearCogs[i] = Convert.ToByte(value[i]);
                 }
-                var command2 = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
-                varlength = value.Length > 8 ? 8 : value.Length;
-                for (int i = 4; i < varlength; i++)
+                var secondFourRearCogs = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
+                end = value.Length > 8 ? 8 : value.Length;
+                for (int i = 4; i < end; i++)
                 {
-                    command2[i - 4] = Convert.ToByte(value[i]);
+                    secondFourRearCogs[i - 4] = Convert.ToByte(value[i]);
                 }
-                var command3 = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
-                varlength = value.Length > 12 ? 12 : value.Length;
-                for (int i = 8; i < varlength; i++)
+                var thirdFourRearCogs = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
+                end = value.Length > 12 ? 12 : value.Length;
+                for (int i = 8; i < end; i++)
                 {
-                    command3[i - 8] = Convert.ToByte(value[i]);
+                    thirdFourRearCogs[i - 8] = Convert.ToByte(value[i]);
                 }
-                var command4 = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
-                varlength = value.Length > 16 ? 16 : value.Length;
-                for (int i = 12; i < varlength; i++)
+                var fourthFourRearCogs = new byte[] { ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED, ICBikeMemoryMap.UNITIALIZED };
+                end = value.Length > 16 ? 16 : value.Length;
+                for (int i = 12; i < end; i++)
                 {
-                    command4[i - 12] = Convert.ToByte(value[i]);
+                    fourthFourRearCogs[i - 12] = Convert.ToByte(value[i]);
                 }
 
                 // All four blocks are always written, so a shorter list clears the slots that a
                 // longer earlier list had set.
-                map.FirstFourRearCogs = command1;
-                map.SecondFourRearCogs = command2;
-                map.ThirdFourRearCogs = command3;
-                map.FourthFourRearCogs = command4;
+                map.FirstFourRearCogs = firstFourRearCogs;
+                map.SecondFourRearCogs = secondFourRearCogs;
+                map.ThirdFourRearCogs = thirdFourRearCogs;
+                map.FourthFourRearCogs = fourthFourRearCogs;
             }
         }
         /// <summary>
@@ -565,49 +565,49 @@ namespace PelriZa.Models
                     // The length limit is in UTF-8 bytes, not characters. Characters outside ASCII
                     // take two to four bytes each.
                     var asBytes = Encoding.UTF8.GetBytes(value);
-                    var unifiedBlocked = new List<byte>();
+                    var paddedName = new List<byte>();
                     // add words
                     for (int i = 0; i < asBytes.Length; i++)
                     {
-                        unifiedBlocked.Add(asBytes[i]);
+                        paddedName.Add(asBytes[i]);
                     }
                     // add trailing null spaces
                     for (int i = asBytes.Length; i < 32; i++)
                     {
-                        unifiedBlocked.Add(ICBikeMemoryMap.UNITIALIZED);
+                        paddedName.Add(ICBikeMemoryMap.UNITIALIZED);
                     }
                     // map these back to the 8 blocks
                     for (int i = 0; i < 4; i++)
                     {
-                        first[i] = unifiedBlocked[i];
+                        first[i] = paddedName[i];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        second[i] = unifiedBlocked[i + 4];
+                        second[i] = paddedName[i + 4];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        third[i] = unifiedBlocked[i + 8];
+                        third[i] = paddedName[i + 8];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        fourth[i] = unifiedBlocked[i + 12];
+                        fourth[i] = paddedName[i + 12];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        fifth[i] = unifiedBlocked[i + 16];
+                        fifth[i] = paddedName[i + 16];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        sixth[i] = unifiedBlocked[i + 20];
+                        sixth[i] = paddedName[i + 20];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        seventh[i] = unifiedBlocked[i + 24];
+                        seventh[i] = paddedName[i + 24];
                     }
                     for (int i = 0; i < 4; i++)
                     {
-                        eighth[i] = unifiedBlocked[i + 28];
+                        eighth[i] = paddedName[i + 28];
                     }
                 }
                 // All eight blocks are always written, so a shorter name fully replaces any longer

@@ -584,39 +584,39 @@ namespace PelriZa.Repositories
                 services = await targetDevice.GetServicesAsync();
             });
 
-            IService bootloaderService = null;
+            IService foundService = null;
 
             foreach (var service in services)
             {
                 if (service.Id == serviceId)
                 {
-                    bootloaderService = service;
+                    foundService = service;
                     break;
                 }
             }
 
-            return bootloaderService;
+            return foundService;
         }
         /// <summary>
         /// Fetches the given characteristic. The handler is attached before notifications start,
         /// so the first notification is not missed.
         /// </summary>
-        public async Task<ICharacteristic> GetCharacteristicOnService(IService targetService, Guid characteristic, EventHandler<CharacteristicUpdatedEventArgs> newHandler, string notificationMessage)
+        public async Task<ICharacteristic> GetCharacteristicOnService(IService targetService, Guid characteristicId, EventHandler<CharacteristicUpdatedEventArgs> newHandler, string notificationMessage)
         {
-            ICharacteristic bootloaderCharacteristic = null;
+            ICharacteristic foundCharacteristic = null;
             await retryPolicy.ExecuteAsync(async () =>
             {
                 NotificationMade?.Invoke(this, notificationMessage);
-                bootloaderCharacteristic = await targetService.GetCharacteristicAsync(characteristic);
+                foundCharacteristic = await targetService.GetCharacteristicAsync(characteristicId);
             });
 
-            bootloaderCharacteristic.ValueUpdated += newHandler;
+            foundCharacteristic.ValueUpdated += newHandler;
             await retryPolicy.ExecuteAsync(async () =>
             {
-                await bootloaderCharacteristic.StartUpdatesAsync();
+                await foundCharacteristic.StartUpdatesAsync();
             });
 
-            return bootloaderCharacteristic;
+            return foundCharacteristic;
         }
 
         void ConsoleDebug(string message)
@@ -810,11 +810,11 @@ namespace PelriZa.Repositories
                         Array.Copy(page.BufferedAddress, 0, bufferedAddress, 0, 4);
 
                         int xor = 0;
-                        for (int bit = 0;bit < bufferedAddress.Length;bit++)
+                        for (int i = 0;i < bufferedAddress.Length;i++)
                         {
                             // The fifth byte is still zero, so this is the XOR of the four address
                             // bytes. For example 08 00 01 00 gives 09.
-                            xor = xor ^ bufferedAddress[bit];
+                            xor = xor ^ bufferedAddress[i];
                         }
 
                         bufferedAddress[bufferedAddress.Length - 1] = (byte)xor;
@@ -828,9 +828,9 @@ namespace PelriZa.Repositories
 
                         
                         xor = 0;
-                        for (int bit = 0; bit < writeByteArray.Length - 1; bit++)
+                        for (int i = 0; i < writeByteArray.Length - 1; i++)
                         {
-                            xor = xor ^ writeByteArray[bit];
+                            xor = xor ^ writeByteArray[i];
                         }
 
                         writeByteArray[writeByteArray.Length - 1] = (byte)xor;
@@ -1107,9 +1107,9 @@ namespace PelriZa.Repositories
                 Array.Copy(lastAddressArray, 0, bufferedAddress2, 0, 4);
 
                 byte xor2 = 0;
-                for (int bit = 0; bit < bufferedAddress2.Length; bit++)
+                for (int i = 0; i < bufferedAddress2.Length; i++)
                 {
-                    xor2 ^= bufferedAddress2[bit];
+                    xor2 ^= bufferedAddress2[i];
                 }
 
                 bufferedAddress2[bufferedAddress2.Length - 1] = xor2;
@@ -1369,8 +1369,8 @@ namespace PelriZa.Repositories
         public byte[] ControlPointCommand(byte[] data, bool send)
         {
             var binary = Convert.ToString(data.Length, 2);
-            string int1 = Convert.ToInt16(send).ToString();
-            var binaryString = int1 + "00" + binary.PadLeft(5, '0');
+            string sendBit = Convert.ToInt16(send).ToString();
+            var binaryString = sendBit + "00" + binary.PadLeft(5, '0');
 
             return new byte[] { Convert.ToByte(binaryString, 2) }.Concat(data).ToArray();
         }

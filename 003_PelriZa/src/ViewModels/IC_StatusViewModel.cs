@@ -67,11 +67,11 @@ namespace PelriZa.ViewModels
         }
 
 
-        private bool _displayConfirmDeletion;
+        private bool _displayConfirmFactoryReset;
         public bool DisplayConfirmFactoryReset
         {
-            get { return _displayConfirmDeletion; }
-            set { _displayConfirmDeletion = value; OnPropertyChanged("DisplayConfirmFactoryReset"); }
+            get { return _displayConfirmFactoryReset; }
+            set { _displayConfirmFactoryReset = value; OnPropertyChanged("DisplayConfirmFactoryReset"); }
         }
 
 

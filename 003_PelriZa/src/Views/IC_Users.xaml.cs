@@ -56,17 +56,17 @@ namespace PelriZa.Views
         {
             var profile = (UserProfileListItem)((Button)sender).BindingContext;
             var ucPage = new IC_UserProfile();
-            const bool refreshAllDataFromDevice = false;
-            await ucPage.LoadUserProfile(profile.Index, refreshAllDataFromDevice);
+            const bool requireDirty = false;
+            await ucPage.LoadUserProfile(profile.Index, requireDirty);
             await NavigatePage(ucPage);
         }
         private async void AddNewUser_Clicked(object sender, EventArgs e)
         {
             var ucPage = new IC_UserProfile();
-            // A new user is loaded with a full refresh from the device. An existing profile reuses
-            // data already read.
-            const bool refreshAllDataFromDevice = true;
-            await ucPage.LoadUserProfile(NextAvailableIndex(), refreshAllDataFromDevice);
+            // A new user starts dirty, so leaving it unsaved asks first. An existing profile keeps
+            // the state its load left.
+            const bool requireDirty = true;
+            await ucPage.LoadUserProfile(NextAvailableIndex(), requireDirty);
             await NavigatePage(ucPage);
         }
 
