@@ -168,7 +168,7 @@ namespace PelriZa.Droid
             {
                 // The control point must be found inside the trainer service; any other service is
                 // ignored.
-                if ((Guid)c.Id == BluetoothIdentifiers.controlPoint)
+                if (c.Id == BluetoothIdentifiers.controlPoint)
                 {
                     characteristic = c;
                     break;
@@ -188,7 +188,7 @@ namespace PelriZa.Droid
             IDescriptor descriptor = null;
             foreach (var d in descriptors)
             {
-                if ((Guid)d.Id == BluetoothIdentifiers.clientConfiguration)
+                if (d.Id == BluetoothIdentifiers.clientConfiguration)
                 {
                     descriptor = d;
                     break;
@@ -223,7 +223,7 @@ namespace PelriZa.Droid
             await Task.Delay(100);
             // A copy of the requested address bytes tells the caller which device to look for in
             // bootloader mode.
-            return deviceAddress.ToByteArray().ToArray();
+            return deviceAddress.ToByteArray();
         }
 
         public event EventHandler<string> NotificationMade;

@@ -47,7 +47,7 @@ namespace PelriZa.Models
         protected override void InterpretResponse(int messageIndex, byte[] bytes)
         {
             // Progress is (messageIndex + 1) / 8, so block 0 reports 0.125 and block 7 reports 1.0.
-            progUpdate?.Invoke(this, Convert.ToDecimal(Convert.ToDecimal(messageIndex + 1) / Convert.ToDecimal(8)));
+            progUpdate?.Invoke(this, Convert.ToDecimal(messageIndex + 1) / Convert.ToDecimal(8));
             responses.Add(new KeyValuePair<int, byte[]>(messageIndex, bytes));
             ReceivedAllResponses?.Invoke(this, null);
         }

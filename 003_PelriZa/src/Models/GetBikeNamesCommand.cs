@@ -66,18 +66,14 @@ namespace PelriZa.Models
                 int slot = messageIndex;
                 slot &= ~secondHalfFlag;
                 
-                byte[] temp = allResponses[slot];
-                Array.Copy(bytes, 0, temp, 16, 16);
-                allResponses[slot] = temp;
+                Array.Copy(bytes, 0, allResponses[slot], 16, 16);
             }
             else
             {
-                byte[] temp = allResponses[messageIndex];
-                Array.Copy(bytes, 0, temp, 0, 16);
-                allResponses[messageIndex] = temp;
+                Array.Copy(bytes, 0, allResponses[messageIndex], 0, 16);
             }
 
-            progUpdate?.Invoke(this, Convert.ToDecimal(Convert.ToDecimal(receivedResponses) / totalExpectedResponses));
+            progUpdate?.Invoke(this, Convert.ToDecimal(receivedResponses) / totalExpectedResponses);
             // Completion is signalled only when the count equals twice the bike count; with a bike
             // count of zero it is never reached.
             if (receivedResponses == expectedNameCount * 2)

@@ -181,8 +181,6 @@ namespace PelriZa.Repositories
                                 BluetoothIdentifiers.talrodorService,
                                 BluetoothIdentifiers.bootloaderService
                             } );
-
-                        var itemCount = adapter.DiscoveredDevices.Count;
                     });
 
                     foreach (IDevice device in adapter.DiscoveredDevices)
@@ -1337,7 +1335,7 @@ namespace PelriZa.Repositories
             }
 
             List<byte> array = new List<byte>();
-            array.Add(Convert.ToByte(lengthByte));
+            array.Add(lengthByte);
 
             if (data != null)
             {

@@ -99,7 +99,7 @@ namespace PelriZa.ViewModels
                 foreach(var i in usedIndexes)
                 {
                     // Bikes are fetched one after another, in the order the indexes are returned.
-                    var bike = await _bikeReader.GetBike((int)i);
+                    await _bikeReader.GetBike(i);
                 }
             }
             IsBusy = false;

@@ -13,7 +13,6 @@ namespace PelriZa.Views {
         public IC_HomePage()
         {
             InitializeComponent();
-            var did = App.SelectedDeviceAddress;
             var userProfileStorage = App.IocContainer.Resolve<IUserProfileReader>();
             var bikeStorage = App.IocContainer.Resolve<IBikeReader>();
             // The storage is scoped to the selected device before the view model exists, so every

@@ -261,8 +261,7 @@ namespace PelriZa.Views
         {
             viewModel.DisplayConfirmSave = false;
             // The page closes whether or not the save succeeded; the result is not used to stay.
-            var saveResult = await viewModel.SaveBike();
-            var result = saveResult.Success;
+            await viewModel.SaveBike();
 
 
             frontCogView.CogSetClosed -= FrontCogClosed;

@@ -137,7 +137,7 @@ namespace PelriZa.Views
         public async void Confirm_Save_UserProfile_Clicked(object sender, EventArgs e)
         {
             // The page is popped whatever the save result is.
-            var result = await this.viewModel.SaveUserProfile();
+            await this.viewModel.SaveUserProfile();
             viewModel.DisplayConfirmSave = false;
             await Navigation.PopAsync();
         }

@@ -161,7 +161,7 @@ namespace PelriZa.Views
                     if (vm.Devices != null && vm.Devices.Count > 0)
                     {
                         NavigatedTo = true;
-                        await ((ItemsViewModel)BindingContext).StopScanning();
+                        await vm.StopScanning();
                         // OnItemSelected is async void and is not awaited, so OnAppearing returns
                         // while the connection and navigation are still running.
                         OnItemSelected(this, new SelectedItemChangedEventArgs(vm.Devices[0], 0));
@@ -176,7 +176,7 @@ namespace PelriZa.Views
                     if (vm.Devices != null && vm.Devices.Count > 0)
                     {
                         NavigatedTo = true;
-                        await ((ItemsViewModel)BindingContext).StopScanning();
+                        await vm.StopScanning();
                         OnItemSelected(this, new SelectedItemChangedEventArgs(vm.Devices[0], 0));
                     }
                 }
