@@ -47,7 +47,7 @@ namespace PelriZa.Models
         protected override void InterpretResponse(int messageIndex, byte[] bytes)
         {
             // Progress is (messageIndex + 1) / 8, so block 0 reports 0.125 and block 7 reports 1.0.
-            progUpdate?.Invoke(this, Convert.ToDecimal(messageIndex + 1) / Convert.ToDecimal(8));
+            progUpdate?.Invoke(this, Convert.ToDecimal(messageIndex + 1) / Convert.ToDecimal(ICBikeMemoryMap.RowCount));
             responses.Add(new KeyValuePair<int, byte[]>(messageIndex, bytes));
             ReceivedAllResponses?.Invoke(this, null);
         }
@@ -63,7 +63,7 @@ namespace PelriZa.Models
             List<byte[]> b = new List<byte[]>();
             // Each request is the bike index, 0x12 and the block number; eight requests go out,
             // blocks 0 to 7.
-            for (int x = 0; x < 8; x++)
+            for (int x = 0; x < ICBikeMemoryMap.RowCount; x++)
                 b.Add(new byte[] { (byte)bikeIndex, 0x12, (byte)x });
 
             progUpdate?.Invoke(this, 0);

@@ -64,7 +64,7 @@ namespace PelriZa.Models
             List<byte[]> b = new List<byte[]>();
 
             // Six requests of user index, 0x12 and block number, blocks 0 to 5.
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < ICUser.RowCount; i++)
                 b.Add(new byte[] { (byte)userIndex, 0x12, System.Convert.ToByte(i) });
 
             progUpdate?.Invoke(this, 0);

@@ -120,14 +120,14 @@ namespace PelriZa.Views
             frame2.IsVisible = true;
 
             await frame2.FadeTo(1, scaleDownLength).ConfigureAwait(true);
-            await frame2Text.ScaleTo(1.1, 500).ConfigureAwait(true);
+            await frame2Text.ScaleTo(scaleTo, 500).ConfigureAwait(true);
             await frame2Text.ScaleTo(1, 500).ConfigureAwait(true);
             await frame2Text.FadeTo(0, scaleDownLength).ConfigureAwait(true);
 
             frame2Text.Text = "Set";
 
             await frame2Text.FadeTo(1, scaleDownLength).ConfigureAwait(true);
-            await frame2Text.ScaleTo(1.1, 500).ConfigureAwait(true);
+            await frame2Text.ScaleTo(scaleTo, 500).ConfigureAwait(true);
             await frame2Text.ScaleTo(1, 500).ConfigureAwait(true);
             await frame2Text.FadeTo(0, scaleDownLength).ConfigureAwait(true);
 
