@@ -63,8 +63,7 @@ namespace PelriZa.Models
             if (messageIndex > 0x0F)
             {
                 int secondHalfFlag = 0x0F + 1;
-                int slot = messageIndex;
-                slot &= ~secondHalfFlag;
+                int slot = messageIndex & ~secondHalfFlag;
                 
                 Array.Copy(bytes, 0, allResponses[slot], 16, 16);
             }

@@ -25,7 +25,7 @@ namespace PelriZa.Models
         {
             get
             {
-                // Any set byte other than stored reads as true, because Convert.ToBoolean treats
+                // Any set byte other than zero reads as true, because Convert.ToBoolean treats
                 // every nonzero byte as true.
                 var stored = map.IsDefault;
                 if (stored == ICBikeMemoryMap.UNITIALIZED)

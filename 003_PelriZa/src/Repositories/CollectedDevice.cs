@@ -103,8 +103,8 @@ namespace PelriZa.Repositories
         {
             get
             {
-                // Returns false if Name is null. The match is case-sensitive and ordinal only under the
-                // current culture's rules.
+                // Returns false if Name is null. The match is case-sensitive and ordinal only under
+                // the current culture's rules.
                 return this.Name != null && this.Name.IndexOf("Saris_Boot") > -1;
             }
         }

@@ -47,21 +47,22 @@ namespace PelriZa.Views
                 App.AppLogging.Debug($"Selected device name: {item.Name}");
 
                 // Name matches are checked before the mode and return early, so a matching name
-                // opens its page in every mode.
-                if((item.Name ?? "").ToLower().Contains("spd") ||
-                    (item.Name ?? "").ToLower().Contains("fluid"))
+                // opens its page in every mode. A device without a name matches none.
+                var name = (item.Name ?? "").ToLower();
+                if(name.Contains("spd") ||
+                    name.Contains("fluid"))
                 {
                     await Navigation.PushAsync(new SpeedCadencePage());
                     return;
                 }
 
-                if ((item.Name ?? "").ToLower().Contains("powerbeam"))
+                if (name.Contains("powerbeam"))
                 {
                     await Navigation.PushAsync(new PowerBeamPage());
                     return;
                 }
 
-                if ((item.Name ?? "").ToLower().Contains("indoorcycle"))
+                if (name.Contains("indoorcycle"))
                 {
                     await Navigation.PushAsync(new IndoorCyclePage());
                     return;
