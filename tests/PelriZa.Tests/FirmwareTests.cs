@@ -134,6 +134,15 @@ namespace PelriZa.Tests
             Assert.Equal(data, trainer.Flash.Take(data.Length));
         }
 
+        [Fact]
+        public async Task WriteStopsWhenTheTrainerRefusesAnErasePage()
+        {
+            var oneByteOverTheFlash = new byte[trainer.Flash.Length + 1];
+
+            Assert.False(await WriteInBootloader(Records("0800", oneByteOverTheFlash, "0800")));
+            Assert.True(trainer.Flash.All(b => b == 0xFF));
+        }
+
         [Theory]
         [InlineData("0000", "0800", true)]
         [InlineData("0800", "0001", false)]
@@ -177,7 +186,7 @@ namespace PelriZa.Tests
             Simulator.BluetoothOn = unheardConnects == 0;
             repository.NotificationMade += (sender, message) => { if (message == "Connecting device" && ++connects > unheardConnects) Simulator.BluetoothOn = true; };
             var write = repository.WriteBytesAsync(new Guid(bootloaderAddress), records);
-            Assert.Same(write, await Task.WhenAny(write, Task.Delay(5000)));
+            Assert.Same(write, await Task.WhenAny(write, Task.Delay(10000)));
             return await write;
         }
 

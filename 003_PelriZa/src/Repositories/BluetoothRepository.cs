@@ -55,6 +55,8 @@ namespace PelriZa.Repositories
         /// queued entry. The ACK clears it instead of moving writeIndex.
         /// </summary>
         byte[] initCommand;
+        /// <summary>Set when the unit answers an erase page with NACK; the update then stops.</summary>
+        bool eraseRejected;
 
         /// <summary>
         /// ContinueWriting is set from BLE callbacks and main-thread write lambdas while the update
@@ -624,8 +626,8 @@ namespace PelriZa.Repositories
         /// <summary>
         /// Full update: connect to the bootloader, erase pages one at a time, queue and send the
         /// image entries one at a time, then send the go command with the start address and
-        /// disconnect. Returns false on empty input, when connecting fails three times, or on any
-        /// exception.
+        /// disconnect. Returns false on empty input, when connecting fails three times, when the unit
+        /// rejects an erase page, or on any exception.
         /// </summary>
         public async Task<bool> WriteBytesAsync(Guid deviceAddress, List<IntelHexString> blocks)
         {
@@ -682,15 +684,22 @@ namespace PelriZa.Repositories
 
                 int eraseCounter = 1;
                 memoryEraseStateMachine = new MemoryEraseStateMachine(ByteSizeToErase);
+                eraseRejected = false;
                 // The shown total is one more than the number of pages, so the last message is
                 // "Erasing page n of n+1".
                 int totalCounter = memoryEraseStateMachine.PagesToErase.Count + 1;
                 DateTime eraseTimer = DateTime.Now;
                 // Sends one erase page, then waits until EraseFirmwareCallback sets
-                // ContinueWriting again. That callback sets it for any answer, including NACK. The
-                // loop ends once the page list is empty and the last page is answered.
+                // ContinueWriting again. That callback sets it for any answer but NACK, which
+                // returns false instead. The loop ends once the page list is empty and the last
+                // page is answered.
                 while (true)
                 {
+                    if (eraseRejected)
+                    {
+                        return false;
+                    }
+
                     if (memoryEraseStateMachine.PagesToErase.Count > 0 && ContinueWriting)
                     {
                         currentPackage = memoryEraseStateMachine.PagesToErase.First();
@@ -1218,8 +1227,8 @@ namespace PelriZa.Repositories
         }
 
         /// <summary>
-        /// Every answer, including NACK, an unknown byte or an empty value, lets the next erase
-        /// page be sent.
+        /// Every answer but NACK, including an unknown byte or an empty value, lets the next erase
+        /// page be sent; a NACK stops the erase.
         /// </summary>
         private void EraseFirmwareCallback(object sender, CharacteristicUpdatedEventArgs e)
         {
@@ -1238,7 +1247,7 @@ namespace PelriZa.Repositories
                     }
                     else if (bufferedByteArray[0] == NACK)
                     {
-                        ContinueWriting = true;
+                        eraseRejected = true;
                     }
                     else
                     {
